@@ -1,0 +1,7 @@
+/// <summary>
+/// Flag-style core listener; no value travels with the entity.
+/// </summary>
+public interface ICardBackNotificationAllowedListener
+{
+    void OnCardBackNotificationAllowed(CoreEntity entity);
+}

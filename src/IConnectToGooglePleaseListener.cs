@@ -1,0 +1,6 @@
+/// <summary>
+/// Flag-style core listener; the entity is the only argument.
+/// </summary>
+public interface IConnectToGooglePleaseListener {
+    void OnConnectToGooglePlease(CoreEntity entity);
+}

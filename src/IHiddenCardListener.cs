@@ -1,0 +1,7 @@
+public interface IHiddenCardListener
+{
+    /// <summary>
+    /// Fires when the hidden-card flag is added; removal has IHiddenCardRemovedListener.
+    /// </summary>
+    void OnHiddenCard(GameEntity entity);
+}

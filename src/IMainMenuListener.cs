@@ -1,0 +1,7 @@
+public interface IMainMenuListener
+{
+    /// <summary>
+    /// Game-context version; IMainMenuCoreListener covers the core entity.
+    /// </summary>
+    void OnMainMenu(GameEntity entity);
+}

@@ -1,0 +1,7 @@
+public interface IMidListener
+{
+    /// <summary>
+    /// Fires when the mid flag is added; removal has IMidRemovedListener.
+    /// </summary>
+    void OnMid(GameEntity entity);
+}

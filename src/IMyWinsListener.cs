@@ -1,0 +1,7 @@
+public interface IMyWinsListener
+{
+    /// <summary>
+    /// The local player's win count; the opponent's uses IOpponentWinsListener.
+    /// </summary>
+    void OnMyWins(CoreEntity entity, int value);
+}

@@ -1,0 +1,6 @@
+public interface INoInternetListener {
+    /// <summary>
+    /// Flag-style core listener; carries no value beyond the entity.
+    /// </summary>
+    void OnNoInternet(CoreEntity entity);
+}

@@ -1,0 +1,21 @@
+using Entitas;
+using TMPro;
+using UnityEngine;
+/// <summary>
+/// Fills the Instagram field and hides its placeholder when the value arrives.
+/// </summary>
+public class MyInstagramView:MonoBehaviour, IMyInstagramListener
+{
+    public TMP_InputField inptField;
+    public TextMeshProUGUI PlaceHolderText;
+    void Start()
+    {
+        var e = Contexts.sharedInstance.core.CreateEntity();
+        e.AddMyInstagramListener(this);
+    }
+    public void OnMyInstagram(CoreEntity entity, string value)
+    {
+        PlaceHolderText.gameObject.SetActive(false);
+        inptField.text = value;
+    }
+}

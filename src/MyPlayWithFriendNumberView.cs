@@ -1,0 +1,21 @@
+using Entitas;
+using TMPro;
+using UnityEngine;
+/// <summary>
+/// Shows this player's own three-digit code whenever it is replaced.
+/// </summary>
+public class MyPlayWithFriendNumberView : MonoBehaviour, IMyPlayWithFriendNumberListener
+{
+    public TextMeshProUGUI txt;
+    void Start()
+    {
+        // The listener lives on its own entity, since the code component is unique on the context.
+        var core = Contexts.sharedInstance.core.CreateEntity();
+        core.AddMyPlayWithFriendNumberListener(this);
+    }
+
+    public void OnMyPlayWithFriendNumber(CoreEntity entity, int number)
+    {
+        txt.text = number.ToString();
+    }
+}

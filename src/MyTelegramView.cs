@@ -1,0 +1,23 @@
+using Entitas;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Fills the Telegram field and hides its placeholder when the value arrives.
+/// </summary>
+public class MyTelegramView:MonoBehaviour,IMyTelegramListener
+{
+    public TMP_InputField inptField;
+    public TextMeshProUGUI PlaceHolderText;
+    void Start()
+    {
+        var core = Contexts.sharedInstance.core.CreateEntity();
+        core.AddMyTelegramListener(this);
+    }
+
+    public void OnMyTelegram(CoreEntity entity, string value)
+    {
+        PlaceHolderText.gameObject.SetActive(false);
+        inptField.text = value;
+    }
+}

@@ -1,0 +1,12 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+/// <summary>
+/// Unique opponent name; every change notifies listeners.
+/// </summary>
+[Core, Unique,
+ Event(EventTarget.Any)]
+public class OpponentNameComponent : IComponent
+{
+    public string value;
+}
