@@ -1,0 +1,37 @@
+// Stand-in for the Tapsell ads SDK: every request is filled and a shown video reports completed and rewarded.
+using System;
+using UnityEngine;
+
+namespace TapsellSDK
+{
+    public static class Tapsell
+    {
+        static Action<TapsellAdFinishedResult> rewardListener;
+        static int adCount;
+
+        public static void setRewardListener(Action<TapsellAdFinishedResult> listener) { rewardListener = listener; }
+
+        public static void initialize(string key) { Console.WriteLine("Tapsell: initialize"); }
+
+        public static void requestAd(string zoneId, bool cached, Action<TapsellAd> onAdAvailable, Action<string> onNoAdAvailable,
+            Action<TapsellError> onError, Action<string> onNoNetwork, Action<TapsellAd> onExpiring)
+        {
+            Console.WriteLine("Tapsell: request ad for zone " + zoneId);
+            onAdAvailable(new TapsellAd { adId = (++adCount).ToString(), zoneId = zoneId });
+        }
+
+        public static void showAd(TapsellAd ad, TapsellShowOptions options)
+        {
+            Console.WriteLine("Tapsell: show ad " + ad.adId);
+            if (rewardListener != null)
+                rewardListener(new TapsellAdFinishedResult { adId = ad.adId, zoneId = ad.zoneId, completed = true, rewarded = true });
+        }
+
+        public static void requestNativeBannerAd(MonoBehaviour owner, string zoneId, Action<TapsellNativeBannerAd> onAdAvailable,
+            Action<string> onNoAdAvailable, Action<TapsellError> onError, Action<string> onNoNetwork)
+        {
+            Console.WriteLine("Tapsell: request native banner for zone " + zoneId);
+            onAdAvailable(new TapsellNativeBannerAd());
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for Tapsell's native banner ad: blank images, shows and clicks are printed.
+using System;
+using UnityEngine;
+
+namespace TapsellSDK
+{
+    public class TapsellNativeBannerAd
+    {
+        public Texture2D getPortraitBannerImage() { return new Texture2D(1, 1); }
+
+        public Texture2D getLandscapeBannerImage() { return new Texture2D(1, 1); }
+
+        public void onShown() { Console.WriteLine("Tapsell: native banner shown"); }
+
+        public void onClicked() { Console.WriteLine("Tapsell: native banner clicked"); }
+    }
+}
