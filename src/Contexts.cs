@@ -13,3 +13,32 @@ public sealed class UIAttribute : ContextAttribute
 {
     public UIAttribute() : base("UI") { }
 }
+
+public class Contexts {
+
+    public static Contexts sharedInstance {
+        get {
+            if (_sharedInstance == null) {
+                _sharedInstance = new Contexts();
+            }
+            return _sharedInstance;
+        }
+        set { _sharedInstance = value; }
+    }
+
+    static Contexts _sharedInstance;
+
+    public GameContext game { get; set; }
+    public CoreContext core { get; set; }
+    public MetaContext meta { get; set; }
+    public InputContext input { get; set; }
+    public UIContext uI { get; set; }
+
+    public Contexts() {
+        game = new GameContext();
+        core = new CoreContext();
+        meta = new MetaContext();
+        input = new InputContext();
+        uI = new UIContext();
+    }
+}

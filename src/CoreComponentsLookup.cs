@@ -1,3 +1,5 @@
+using _Game.Scripts.Behaviour.avatar;
+
 /// <summary>
 /// Index table for the core context. Each constant is the slot a component occupies on a core
 /// entity, and the same number is the position of that component's name in componentNames and of

@@ -11,7 +11,7 @@ public class MainGameFeature : Feature
         Add(new ReplaceDeltaTimeWithDeltaTimeSystem(contexts));
         // The timer is initialised and reset on turn change before delta time is added to it.
         Add(new ReplaceTimerOnInitializeSystem(contexts));
-        Add(new ReplaceTimerWithTurnSystem(contexts));
+        Add(new SetTimerWithTurnSystem(contexts));
         Add(new PutDeltaTimeInTimerSystem(contexts));
         Add(new ReplaceDeltaTimeWithCreateSceneListenerSystem(contexts));
     }

@@ -1,3 +1,6 @@
+using _Game.Scripts.Behaviour.AnalyticServices;
+using _Game.Scripts.Behaviour.avatar;
+
 /// <summary>
 /// Holds one matcher per service, each built on first read and then cached, so every later read and
 /// every group made from it gets the same instance.

@@ -1,3 +1,6 @@
+using _Game.Scripts.Behaviour.AnalyticServices;
+using _Game.Scripts.Behaviour.avatar;
+
 /// <summary>
 /// Holds one entity per shared service. Every service below follows the same rules. Its component
 /// getter dereferences the entity, so it must not be read before the service is set. Set throws if

@@ -1,3 +1,6 @@
+using _Game.Scripts.Behaviour.AnalyticServices;
+using _Game.Scripts.Behaviour.avatar;
+
 /// <summary>
 /// Each service has a typed getter, a has-flag and Add, Replace and Remove helpers, all keyed by
 /// the MetaComponentsLookup index.

@@ -1,0 +1,6 @@
+public class BluetoothFeature : Feature
+{
+    public BluetoothFeature(Contexts contexts) : base("BluetoothFeature")
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Entitas;
+
+[Game]
+public class BotChangeTurnDelayComponent : IComponent
+{
+    public float value;
+}

@@ -1,0 +1,6 @@
+public class CardBackFeature : Feature
+{
+    public CardBackFeature(Contexts contexts) : base("CardBackFeature")
+    {
+    }
+}

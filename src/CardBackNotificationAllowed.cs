@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Unique, Event(EventTarget.Any)]
+public class CardBackNotificationAllowed : IComponent
+{
+}

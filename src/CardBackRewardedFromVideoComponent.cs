@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Unique, Event(EventTarget.Any), Cleanup(CleanupMode.DestroyEntity)]
+public class CardBackRewardedFromVideoComponent : IComponent
+{
+    public int index;
+}

@@ -1,0 +1,6 @@
+public class ChatFeature : Feature
+{
+    public ChatFeature(Contexts contexts) : base("ChatFeature")
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Unique, Cleanup(CleanupMode.RemoveComponent)]
+public class ClickedComponent : IComponent
+{
+}

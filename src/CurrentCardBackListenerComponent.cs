@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using Entitas;
+
+[Core]
+public class CurrentCardBackListenerComponent : IComponent
+{
+    public List<ICurrentCardBackListener> value;
+}

@@ -1,0 +1,6 @@
+public class DisconnectFeature : Feature
+{
+    public DisconnectFeature(Contexts contexts) : base("DisconnectFeature")
+    {
+    }
+}

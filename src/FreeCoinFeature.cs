@@ -1,0 +1,6 @@
+public class FreeCoinFeature : Feature
+{
+    public FreeCoinFeature(Contexts contexts) : base("FreeCoinFeature")
+    {
+    }
+}

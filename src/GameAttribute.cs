@@ -1,0 +1,4 @@
+public sealed class GameAttribute : Entitas.CodeGeneration.Attributes.ContextAttribute {
+    public GameAttribute() : base("Game") {
+    }
+}

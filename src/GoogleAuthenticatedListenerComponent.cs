@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using Entitas;
+
+[Core]
+public class GoogleAuthenticatedListenerComponent : IComponent
+{
+    public List<IGoogleAuthenticatedListener> value;
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using Entitas;
+
+[Game]
+public class HiddenCardRemovedListenerComponent : IComponent
+{
+    public List<IHiddenCardRemovedListener> value;
+}

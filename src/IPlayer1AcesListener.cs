@@ -1,0 +1,4 @@
+public interface IPlayer1AcesListener
+{
+    void OnPlayer1Aces(GameEntity entity, int value);
+}

@@ -1,0 +1,4 @@
+public interface IPlayer2AcesListener
+{
+    void OnPlayer2Aces(GameEntity entity, int value);
+}

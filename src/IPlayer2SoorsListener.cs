@@ -1,0 +1,4 @@
+public interface IPlayer2SoorsListener
+{
+    void OnPlayer2Soors(GameEntity entity, int value);
+}

@@ -1,0 +1,4 @@
+public interface IPlayerListener
+{
+    void OnPlayer(GameEntity entity, int playerID);
+}

@@ -1,0 +1,4 @@
+public interface IPlayerNameListener
+{
+    void OnPlayerName(CoreEntity entity, string value);
+}

@@ -1,0 +1,4 @@
+public interface IPlayfabIdListener
+{
+    void OnPlayfabId(CoreEntity entity, string value);
+}

@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+public interface IPlayfabStoreItemsListener
+{
+    void OnPlayfabStoreItems(CoreEntity entity, List<string> value);
+}

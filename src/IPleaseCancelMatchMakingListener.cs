@@ -1,0 +1,4 @@
+public interface IPleaseCancelMatchMakingListener
+{
+    void OnPleaseCancelMatchMaking(CoreEntity entity);
+}

@@ -1,0 +1,3 @@
+public partial interface IReMatchAcceptedEntity {
+    bool isReMatchAccepted { get; set; }
+}

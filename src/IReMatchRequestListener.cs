@@ -1,0 +1,4 @@
+public interface IReMatchRequestListener
+{
+    void OnReMatchRequest(CoreEntity entity);
+}

@@ -1,0 +1,4 @@
+public interface IReMatchRequestRemovedListener
+{
+    void OnReMatchRequestRemoved(CoreEntity entity);
+}

@@ -1,0 +1,4 @@
+public interface IReferraledByPlayerListener
+{
+    void OnReferraledByPlayer(CoreEntity entity, string value);
+}

@@ -1,0 +1,4 @@
+public interface IReferraledByPlayerRemovedListener
+{
+    void OnReferraledByPlayerRemoved(CoreEntity entity);
+}

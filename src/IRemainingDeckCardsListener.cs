@@ -1,0 +1,4 @@
+public interface IRemainingDeckCardsListener
+{
+    void OnRemainingDeckCards(GameEntity entity, int value);
+}

@@ -1,0 +1,4 @@
+public interface IResetGameContextListener
+{
+    void OnResetGameContext(CoreEntity entity);
+}

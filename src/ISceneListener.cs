@@ -1,0 +1,4 @@
+public interface ISceneListener
+{
+    void CreateListener();
+}

@@ -1,0 +1,4 @@
+public interface ISelectedCardListener
+{
+    void OnSelectedCard(GameEntity entity);
+}

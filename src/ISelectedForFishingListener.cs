@@ -1,0 +1,4 @@
+public interface ISelectedForFishingListener
+{
+    void OnSelectedForFishing(GameEntity entity);
+}

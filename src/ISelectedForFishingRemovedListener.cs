@@ -1,0 +1,4 @@
+public interface ISelectedForFishingRemovedListener
+{
+    void OnSelectedForFishingRemoved(GameEntity entity);
+}

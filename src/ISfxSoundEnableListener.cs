@@ -1,0 +1,4 @@
+public interface ISfxSoundEnableListener
+{
+    void OnSfxSoundEnable(CoreEntity entity);
+}

@@ -1,0 +1,4 @@
+public interface ISfxSoundEnableRemovedListener
+{
+    void OnSfxSoundEnableRemoved(CoreEntity entity);
+}

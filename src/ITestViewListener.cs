@@ -1,0 +1,4 @@
+public interface ITestViewListener
+{
+    void OnTestView(GameEntity entity);
+}

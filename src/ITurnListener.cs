@@ -1,0 +1,4 @@
+public interface ITurnListener
+{
+    void OnTurn(GameEntity entity, int turnID);
+}

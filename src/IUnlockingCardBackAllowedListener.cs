@@ -1,0 +1,4 @@
+public interface IUnlockingCardBackAllowedListener
+{
+    void OnUnlockingCardBackAllowed(CoreEntity entity);
+}

@@ -1,0 +1,4 @@
+public interface IUnlockingCardBackAllowedRemovedListener
+{
+    void OnUnlockingCardBackAllowedRemoved(CoreEntity entity);
+}

@@ -1,0 +1,4 @@
+public interface IVideoAdAlreadyBeingDownloadedListener
+{
+    void OnVideoAdAlreadyBeingDownloaded(CoreEntity entity);
+}

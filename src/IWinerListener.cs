@@ -1,0 +1,4 @@
+public interface IWinerListener
+{
+    void OnWiner(GameEntity entity, int winerPlayerID);
+}

@@ -1,0 +1,4 @@
+public interface IWinnerListener
+{
+    void OnWinner(CoreEntity entity);
+}

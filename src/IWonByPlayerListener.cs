@@ -1,0 +1,4 @@
+public interface IWonByPlayerListener
+{
+    void OnWonByPlayer(GameEntity entity, int playerID);
+}

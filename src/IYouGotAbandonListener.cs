@@ -1,0 +1,4 @@
+public interface IYouGotAbandonListener
+{
+    void OnYouGotAbandon(CoreEntity entity);
+}

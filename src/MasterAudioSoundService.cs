@@ -1,0 +1,39 @@
+using DarkTonic.MasterAudio;
+using UnityEngine;
+
+/// <summary>
+/// Each sound is a MasterAudio sound group of the same name.
+/// </summary>
+public class MasterAudioSoundService : MonoBehaviour, ISoundService
+{
+    public string notify { get { return "notify"; } }
+    public string chat { get { return "chat"; } }
+    public string button { get { return "button"; } }
+    public string click { get { return "click"; } }
+    public string win { get { return "win"; } }
+    public string lose { get { return "lose"; } }
+    public string shuffle { get { return "shuffle"; } }
+    public string jack { get { return "jack"; } }
+    public string chips { get { return "chips"; } }
+    public string panelCards { get { return "panelCards"; } }
+
+    public void PlaySound(string sound)
+    {
+        MasterAudio.PlaySoundAndForget(sound);
+    }
+
+    public void PlayCardDropSFX()
+    {
+        PlaySound("cardDrop");
+    }
+
+    public void PlayCardPlaceSFX()
+    {
+        PlaySound("cardPlace");
+    }
+
+    public void PlayWonByPlayerSFX()
+    {
+        PlaySound("wonByPlayer");
+    }
+}

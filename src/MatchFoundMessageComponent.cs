@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Event(EventTarget.Any), Cleanup(CleanupMode.DestroyEntity)]
+public class MatchFoundMessageComponent : IComponent
+{
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Unique, Event(EventTarget.Any), Event(EventTarget.Any, EventType.Removed)]
+public class MatchMakingComponent : IComponent
+{
+}

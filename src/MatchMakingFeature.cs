@@ -1,0 +1,7 @@
+public class MatchMakingFeature : Feature
+{
+    public MatchMakingFeature(Contexts contexts) : base("MatchMakingFeature")
+    {
+        Add(new RemoveMatchmakingTimerWIthOnlineRandomSeedSystem(contexts));
+    }
+}

@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Unique, Event(EventTarget.Any)]
+public class MyWinsComponent : IComponent
+{
+    public int value;
+}

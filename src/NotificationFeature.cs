@@ -1,0 +1,6 @@
+public class NotificationFeature : Feature
+{
+    public NotificationFeature(Contexts contexts) : base("NotificationFeature")
+    {
+    }
+}

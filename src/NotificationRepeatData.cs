@@ -1,0 +1,5 @@
+public enum NotificationRepeatData
+{
+    None,
+    EveryDay
+}

@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Unique, Cleanup(CleanupMode.DestroyEntity)]
+public class OnlineChangeTurnComponent : IComponent
+{
+    public int turnID;
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using Entitas;
+
+[Core]
+public class OpponentProfilePublicRemovedListenerComponent : IComponent
+{
+    public List<IOpponentProfilePublicRemovedListener> value;
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Cleanup(CleanupMode.DestroyEntity)]
+public class PlayBackGroundSound : IComponent
+{
+}

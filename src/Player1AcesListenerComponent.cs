@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using Entitas;
+
+[Game]
+public class Player1AcesListenerComponent : IComponent
+{
+    public List<IPlayer1AcesListener> value;
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Unique]
+public class PlayfabAuthenticate : IComponent
+{
+}

@@ -1,0 +1,6 @@
+using Entitas;
+
+[Core]
+public class PlayfabCatalogItems : IComponent
+{
+}

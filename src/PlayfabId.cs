@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Event(EventTarget.Any)]
+public class PlayfabId : IComponent
+{
+    public string value;
+}

@@ -1,0 +1,6 @@
+using Entitas;
+
+[Game, Core]
+public class PlayfabStoreId : IComponent
+{
+}

@@ -1,0 +1,6 @@
+public class ProfileFeature : Feature
+{
+    public ProfileFeature(Contexts contexts) : base("ProfileFeature")
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Cleanup(CleanupMode.RemoveComponent)]
+public class RateFreeCoinComponent : IComponent
+{
+}

@@ -1,0 +1,7 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Game, Input, Unique]
+public class ReMatchAccepted : IComponent
+{
+}

@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Core, Event(EventTarget.Any), Event(EventTarget.Any, EventType.Removed)]
+public class ReferraledByPlayer : IComponent
+{
+    public string value;
+}

@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+[Meta, Unique]
+public class SaveLoadServiceComponent : IComponent
+{
+    public ISaveLoadService instance;
+}

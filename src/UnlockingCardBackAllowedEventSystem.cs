@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Entitas;
+
+public sealed class UnlockingCardBackAllowedEventSystem : ReactiveSystem<CoreEntity> {
+
+    readonly IGroup<CoreEntity> _listeners;
+    readonly List<CoreEntity> _entityBuffer;
+    readonly List<IUnlockingCardBackAllowedListener> _listenerBuffer;
+
+    public UnlockingCardBackAllowedEventSystem(Contexts contexts) : base(contexts.core)
+    {
+        _listeners = contexts.core.GetGroup(CoreMatcher.UnlockingCardBackAllowedListener);
+        _entityBuffer = new List<CoreEntity>();
+        _listenerBuffer = new List<IUnlockingCardBackAllowedListener>();
+    }
+
+    protected override ICollector<CoreEntity> GetTrigger(IContext<CoreEntity> context) {
+        return context.CreateCollector(CoreMatcher.UnlockingCardBackAllowed.Added());
+    }
+
+    protected override bool Filter(CoreEntity entity) {
+        return entity.isUnlockingCardBackAllowed;
+    }
+
+    protected override void Execute(List<CoreEntity> entities) {
+        foreach (var e in entities) {
+            foreach (var listenerEntity in _listeners.GetEntities(_entityBuffer)) {
+                _listenerBuffer.Clear();
+                _listenerBuffer.AddRange(listenerEntity.unlockingCardBackAllowedListener.value);
+                foreach (var listener in _listenerBuffer) {
+                    listener.OnUnlockingCardBackAllowed(e);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+public class WinsLeaderboardFeature : Feature
+{
+    public WinsLeaderboardFeature(Contexts contexts) : base("WinsLeaderboardFeature")
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Entitas;
+
+[Game]
+public class WonByBotComponent : IComponent
+{
+    public float value;
+}

@@ -1,0 +1,6 @@
+public enum statUpdate
+{
+    ok,
+    canUpdate,
+    forceUpdate
+}
