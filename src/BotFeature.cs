@@ -11,7 +11,7 @@ public class BotFeature : Feature
         Add(new StartVsBotGameWithMatchMakingTimerSystem(contexts));
         Add(new StartGameWithVsBotGameSystem(contexts));
         Add(new SetNameForBotSystem(contexts));
-        Add(new CreateBotDelayTimerWithTurnSystem(contexts));
+        Add(new SetBotDelayTimerWithTurnSystem(contexts));
         Add(new AddDeltaTimeToBotDelayTimerSystem(contexts));
         Add(new PlayCardWithBotDelayTimerAkaBotBrainSystem(contexts));
         Add(new CreateWonByPlayerWithWonByBotSystem(contexts));

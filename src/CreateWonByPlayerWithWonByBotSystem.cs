@@ -1,17 +1,21 @@
 using System.Collections.Generic;
+using System.Linq;
 using Entitas;
 
 /// <summary>
-/// Counts each card's WonByBot delay down by delta time; when it runs out, the bot (player 1)
-/// wins the card.
+/// Counts the WonByBot delays down by delta time; once every pending card's delay has run out,
+/// the bot (player 1) wins them together, so the turn does not pass while part of the capture is
+/// still on the table.
 /// </summary>
 public class CreateWonByPlayerWithWonByBotSystem : ReactiveSystem<GameEntity>
 {
     readonly Contexts contexts;
+    IGroup<GameEntity> wonByBotGroup;
 
     public CreateWonByPlayerWithWonByBotSystem(Contexts contexts) : base(contexts.game)
     {
         this.contexts = contexts;
+        wonByBotGroup = contexts.game.GetGroup(GameMatcher.AllOf(GameMatcher.WonByBot).NoneOf(GameMatcher.WonByPlayer));
     }
 
     protected override ICollector<GameEntity> GetTrigger(IContext<GameEntity> context)
@@ -26,16 +30,17 @@ public class CreateWonByPlayerWithWonByBotSystem : ReactiveSystem<GameEntity>
 
     protected override void Execute(List<GameEntity> entities)
     {
-        foreach (var entity in entities)
+        var pending = wonByBotGroup.GetEntities();
+        var isDue = pending.All(x => x.wonByBot.value <= 0f);
+        foreach (var entity in pending)
         {
-            var delay = entity.wonByBot.value - contexts.core.deltaTime.value;
-            if (delay > 0f)
+            if (isDue)
             {
-                entity.ReplaceWonByBot(delay);
+                entity.ReplaceWonByPlayer(1);
             }
             else
             {
-                entity.ReplaceWonByPlayer(1);
+                entity.ReplaceWonByBot(entity.wonByBot.value - contexts.core.deltaTime.value);
             }
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the PlayFab client SDK: a login makes a new player; title data is empty; user data and statistics are kept in memory.
+// Stand-in for the PlayFab client SDK: a login makes a new player; title data is the setting TitleData (empty unless the host sets it); user data and statistics are kept in memory.
 using System;
 using System.Collections.Generic;
 using PlayFab.ClientModels;
@@ -16,6 +16,8 @@ namespace PlayFab
         static readonly Dictionary<string, string> userData = new Dictionary<string, string>();
         static readonly Dictionary<string, int> statistics = new Dictionary<string, int>();
         static string playFabId;
+        // The title data set on the back end; the start sets it as the game's operator would.
+        public static Dictionary<string, string> TitleData = new Dictionary<string, string>();
 
         public static void LoginWithCustomID(LoginWithCustomIDRequest request, Action<LoginResult> resultCallback, Action<PlayFabError> errorCallback)
         {
@@ -29,7 +31,7 @@ namespace PlayFab
         public static void GetTitleData(GetTitleDataRequest request, Action<GetTitleDataResult> resultCallback, Action<PlayFabError> errorCallback)
         {
             Console.WriteLine("PlayFab: get title data");
-            if (LoggedIn(errorCallback)) resultCallback(new GetTitleDataResult { Data = new Dictionary<string, string>() });
+            if (LoggedIn(errorCallback)) resultCallback(new GetTitleDataResult { Data = new Dictionary<string, string>(TitleData) });
         }
 
         public static void UpdateUserData(UpdateUserDataRequest request, Action<UpdateUserDataResult> resultCallback, Action<PlayFabError> errorCallback)
