@@ -3,7 +3,7 @@ using Entitas;
 
 /// <summary>
 /// The automatic change-turn timer grows by delta time; after one second it presses the change-turn
-/// button for the player.
+/// button for the player, unless the turn has changed since (a new turn clears NoMoreMove).
 /// </summary>
 public class ChangeTurnWithChangeTurnTimerSystem : ReactiveSystem<GameEntity> {
     private readonly Contexts contexts;
@@ -26,7 +26,9 @@ public class ChangeTurnWithChangeTurnTimerSystem : ReactiveSystem<GameEntity> {
             contexts.game.ReplaceChangeTurnTimer(time);
         } else {
             contexts.game.RemoveChangeTurnTimer();
-            contexts.meta.inputService.instance.OnChangeTurnButtonClickedActionInvoke();
+            if (contexts.game.isNoMoreMove) {
+                contexts.meta.inputService.instance.OnChangeTurnButtonClickedActionInvoke();
+            }
         }
     }
 }
