@@ -29,7 +29,7 @@ namespace GooglePlayGames
 
         public void SendMessageToAll(bool reliable, byte[] data)
         {
-            Console.WriteLine("Play Games: send " + data.Length + " bytes to the room");
+            Console.WriteLine("Play Games: send to the room: " + System.Text.Encoding.UTF8.GetString(data));
         }
 
         public List<Participant> GetConnectedParticipants()
