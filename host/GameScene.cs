@@ -41,6 +41,7 @@ public class GameScene
         PlayerLoop.Reset();
         Contexts.sharedInstance = new Contexts();
         PlayerPrefs.Path = prefsPath;
+        GooglePlayGames.PlayGamesPlatform.Reset();
         // The title data the game's operator keeps on the back end: this version is the newest, banners from Tapsell.
         PlayFab.PlayFabClientAPI.TitleData = new Dictionary<string, string> { { "ForceUpdate", Application.version + " false" }, { "BannerPriority", "Tapsell" } };
         var s = new GameScene();
@@ -97,6 +98,8 @@ public class GameScene
         Add<MyCustomPanel>(ui.TutorialCanvasGroup.gameObject);
         Add<Rotate>(Child(ui.LoadingCanvasGroup.gameObject, "Spinner"));
         Add<Emoji>(Child(ui.chatPanel, "Emoji 0")).isFaceEmoji = true;
+        foreach (var t in new[] { typeof(ResetGameContextView), typeof(LeftGameView) })
+            Add(Child(ui.gameObject, t.Name), t);
 
         var mc = Add<MenuClass>(menu);
         mc.authenticateButtonsList.AddRange(new[] { mc.AuthenticateFaildGameObject, mc.AuthenticateToGoogleTextGameObject, mc.AuthenticatePleaseWaitTextGameObject, mc.AuthenticateSuccessfulGameObject });
@@ -106,7 +109,8 @@ public class GameScene
         Add<MyCustomButton>(button);
         foreach (var t in new[] { typeof(CurrentAvatarView), typeof(PlayerNameView), typeof(AbandonView), typeof(MyPlayWithFriendNumberView), typeof(OwnedAvatarView),
             typeof(AvatarPanelView), typeof(RateAvatar), typeof(MyInstagramView), typeof(MyTelegramView), typeof(MyPublicProfileView), typeof(MyStateView),
-            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView) })
+            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView), typeof(NoInternetView),
+            typeof(ConnectToGooglePleaseView) })
             Add(Child(menu, t.Name), t);
         foreach (var t in new[] { typeof(NameView), typeof(TimerView), typeof(DeckView), typeof(MatchFinishView), typeof(OppenetAvatarView), typeof(OpponentNameView),
             typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView) })

@@ -23,7 +23,9 @@ public class AddSoorWithWonByPlayerSystem : ReactiveSystem<GameEntity>
 
     protected override bool Filter(GameEntity entity)
     {
-        return entity.hasWonByPlayer && !entity.isWonByJack && !contexts.game.isMatchFinish;
+        // In an online game the opponent's soors arrive as their own message.
+        return entity.hasWonByPlayer && !entity.isWonByJack && !contexts.game.isMatchFinish &&
+               (!contexts.game.isMatchFoundMessageReceived || entity.wonByPlayer.playerID == contexts.core.self.playerID);
     }
 
     protected override void Execute(List<GameEntity> entities)

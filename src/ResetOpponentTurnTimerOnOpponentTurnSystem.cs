@@ -29,5 +29,10 @@ public class ResetOpponentTurnTimerOnOpponentTurnSystem : ReactiveSystem<GameEnt
             // self. Two seconds are added to the configured turn time, so 30 gives 32.
             contexts.game.ReplaceOpponentTurnTimer(contexts.meta.gameConfigService.Service.turnTime + 2);
         }
+        else if (contexts.game.hasOpponentTurnTimer)
+        {
+            // The opponent's clock stops on the local player's turn.
+            contexts.game.RemoveOpponentTurnTimer();
+        }
     }
 }

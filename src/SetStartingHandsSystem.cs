@@ -27,6 +27,12 @@ public class SetStartingHandsSystem : ReactiveSystem<GameEntity>
 
     protected override void Execute(List<GameEntity> entities)
     {
+        if (!contexts.game.isVsBotGame)
+        {
+            // Online games seed the generator from the shared seed so both devices deal alike.
+            contexts.meta.gameConfigService.Service.SetRandomSeed(contexts.core.onlineRandomSeed.seed);
+        }
+
         //randomize cards
 
         for (int i = 0; i < entities.Count; i++)

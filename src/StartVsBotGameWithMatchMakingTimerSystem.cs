@@ -32,6 +32,12 @@ public class StartVsBotGameWithMatchMakingTimerSystem : ReactiveSystem<CoreEntit
         {
             contexts.core.matchMakingTimerEntity.Destroy();
             contexts.core.ReplaceSelf(2);
+            // The bot replaces the opponent, so an online search ends here and no late joiner
+            // takes over the game.
+            if (!contexts.game.isOfflineGame)
+            {
+                contexts.meta.matchMakingService.instance.LeaveRoom();
+            }
             contexts.game.isVsBotGame = true;
         }
         else

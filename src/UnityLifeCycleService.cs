@@ -2,19 +2,25 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Reports the connection and tells listeners when the application quits or resumes. There is
-/// no reachability check here, so the connection counts as available unless set otherwise.
+/// Reports the connection, read from the device at start and on each resume, and tells listeners
+/// when the application quits or resumes.
 /// </summary>
 public class UnityLifeCycleService : MonoBehaviour, ILifeCycleService
 {
-    public bool isInternetConnected { get; set; } = true;
+    public bool isInternetConnected { get; set; }
     public Action OnApplicationQuit { get; set; }
     public Action OnApplicationResume { get; set; }
+
+    void Awake()
+    {
+        isInternetConnected = Application.internetReachability != NetworkReachability.NotReachable;
+    }
 
     void OnApplicationPause(bool isPaused)
     {
         if (!isPaused)
         {
+            isInternetConnected = Application.internetReachability != NetworkReachability.NotReachable;
             OnApplicationResume?.Invoke();
         }
     }

@@ -47,7 +47,7 @@ public class OfflineGameTests
     }
 
     // Table cards that make 11 with a card below the jack, or the card of the same number for a queen or king.
-    static List<GameEntity> Fish(int n, GameEntity[] table)
+    internal static List<GameEntity> Fish(int n, GameEntity[] table)
     {
         if (n > 11) return table.Where(t => t.card.cardNumber == n).Take(1).ToList();
         for (int m = 1; n < 11 && m < 1 << table.Length; m++)

@@ -27,6 +27,9 @@ namespace GooglePlayGames
             }
         }
 
+        // A new start of the app begins signed out, with no room.
+        public static void Reset() { instance = null; }
+
         public bool IsAuthenticated() { return authenticated; }
 
         public void Authenticate(Action<bool> callback)
