@@ -109,7 +109,8 @@ public class GameScene
             typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView) })
             Add(Child(menu, t.Name), t);
         foreach (var t in new[] { typeof(NameView), typeof(TimerView), typeof(DeckView), typeof(MatchFinishView), typeof(OppenetAvatarView), typeof(OpponentNameView),
-            typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView) })
+            typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView),
+            typeof(OpponentInstagramView), typeof(OpponentTelegramView) })
             Add(Child(game, t.Name), t);
         var winer = Add<WinerView>(Child(game, "WinerView"));
         ui.possibleOnUis.AddRange(new[] { ui.chatPanel, winer.winPanel });
@@ -123,6 +124,8 @@ public class GameScene
         }
         foreach (var d in new[] { Find<MyStateView>().dropDown, Find<OpponentStateView>().Dropdown })
             d.options.AddRange(Enum.GetNames(typeof(StatesEnum)).Select(n => new TMP_Dropdown.OptionData(n)));
+        // The opponent's state shows in its text; its dropdown only lends the labels.
+        Find<OpponentStateView>().Dropdown.gameObject.SetActive(false);
 
         var avatars = gm.GetComponent<AvatarService>();
         for (int i = 0; i <= 100; i++)
@@ -249,6 +252,9 @@ public class GameScene
             if (panels.Contains(g) || g.GetComponent<CanvasGroup>() != null) rest["panel " + g.name] = "open";
             if (g.GetComponent<TextMeshProUGUI>() is TextMeshProUGUI x && x.text != "") rest["text " + g.name] = x.text;
             if (g.GetComponent<Image>() is Image i && i.sprite != null) rest["text " + g.name] = i.sprite.name;
+            if (g.GetComponent<TMP_InputField>() is TMP_InputField f && f.text != "") rest["text " + g.name] = f.text;
+            if (g.GetComponent<TMP_Dropdown>() is TMP_Dropdown d && d.value < d.options.Count) rest["text " + g.name] = d.options[d.value].text;
+            if (g.GetComponent<Toggle>() is Toggle o) rest["text " + g.name] = o.isOn ? "on" : "off";
         }
         var now = new Dictionary<string, string>();
         foreach (var kv in cards)
