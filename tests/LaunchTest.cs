@@ -37,7 +37,7 @@ public class LaunchTest
         File.Delete(prefs);
     }
 
-    static GameScene Start(string prefs)
+    internal static GameScene Start(string prefs)
     {
         var scene = GameScene.Build(prefs);
         scene.Out = TextWriter.Null;
