@@ -3,6 +3,7 @@ public class SoundFeature : Feature
     public SoundFeature(Contexts contexts) : base("SoundFeature")
     {
         Add(new SetMusicEnableInitializeSystem(contexts));
+        Add(new SetSfxSoundEnableInitializeSystem(contexts));
         Add(new SetPrefsForMusicEnableSystem(contexts));
         Add(new SaveSfxSoundSystem(contexts));
         Add(new PlaySFXWithCardDropSystem(contexts));
