@@ -4,8 +4,38 @@ using UnityEngine;
 /// <summary>
 /// Each sound is a MasterAudio sound group of the same name.
 /// </summary>
-public class MasterAudioSoundService : MonoBehaviour, ISoundService
+public class MasterAudioSoundService : MonoBehaviour, ISoundService, ISfxSoundEnableListener, ISfxSoundEnableRemovedListener,
+    IMusicEnableListener, IMusicEnableRemovedListener
 {
+    void Start()
+    {
+        var value = Contexts.sharedInstance.core.CreateEntity();
+        value.AddSfxSoundEnableListener(this);
+        value.AddSfxSoundEnableRemovedListener(this);
+        value.AddMusicEnableListener(this);
+        value.AddMusicEnableRemovedListener(this);
+    }
+
+    public void OnSfxSoundEnable(CoreEntity entity)
+    {
+        MasterAudio.MixerMuted = false;
+    }
+
+    public void OnSfxSoundEnableRemoved(CoreEntity entity)
+    {
+        MasterAudio.MixerMuted = true;
+    }
+
+    public void OnMusicEnable(CoreEntity entity)
+    {
+        MasterAudio.PlaylistsMuted = false;
+    }
+
+    public void OnMusicEnableRemoved(CoreEntity entity)
+    {
+        MasterAudio.PlaylistsMuted = true;
+    }
+
     public string notify { get { return "notify"; } }
     public string chat { get { return "chat"; } }
     public string button { get { return "button"; } }
