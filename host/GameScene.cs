@@ -106,10 +106,11 @@ public class GameScene
         Add<MyCustomButton>(button);
         foreach (var t in new[] { typeof(CurrentAvatarView), typeof(PlayerNameView), typeof(AbandonView), typeof(MyPlayWithFriendNumberView), typeof(OwnedAvatarView),
             typeof(AvatarPanelView), typeof(RateAvatar), typeof(MyInstagramView), typeof(MyTelegramView), typeof(MyPublicProfileView), typeof(MyStateView),
-            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView) })
+            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView),
+            typeof(OwnedCardBackView), typeof(CardBackRewardedView), typeof(CardBackNotificationView) })
             Add(Child(menu, t.Name), t);
         foreach (var t in new[] { typeof(NameView), typeof(TimerView), typeof(DeckView), typeof(MatchFinishView), typeof(OppenetAvatarView), typeof(OpponentNameView),
-            typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView) })
+            typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView), typeof(CardBackView) })
             Add(Child(game, t.Name), t);
         var winer = Add<WinerView>(Child(game, "WinerView"));
         ui.possibleOnUis.AddRange(new[] { ui.chatPanel, winer.winPanel });
@@ -227,7 +228,7 @@ public class GameScene
         if (changed && (waited == 0 || waited > 30)) Print(now, false);
     }
 
-    // What the screen shows: cards by slot ("P2 hand 1" = "5 Clubs", "back" when face down), open panels
+    // What the screen shows: cards by slot ("P2 hand 1" = "5 Clubs", "back (CardBack 0)" when face down), open panels
     // ("panel X"), and visible texts and images ("text X").
     public Dictionary<string, string> Screen()
     {
@@ -242,7 +243,7 @@ public class GameScene
                 var slot = Slots.OrderBy(t => Dist(t.position, g.transform.position)).First();
                 moving |= Dist(slot.position, g.transform.position) > 1e-4f;
                 var r = card.cardSpriteRenderer;
-                cards[slot.name].Add(card.hiddenSpriteRenderer.gameObject.activeSelf ? "back" : r.sprite.name + (r.color.r == 1 && r.color.g == 1 && r.color.b == 1 ? "" : " (marked)"));
+                cards[slot.name].Add(card.hiddenSpriteRenderer.gameObject.activeSelf ? "back (" + card.hiddenSpriteRenderer.sprite?.name + ")" : r.sprite.name + (r.color.r == 1 && r.color.g == 1 && r.color.b == 1 ? "" : " (marked)"));
                 continue;
             }
             if (!Visible(g)) continue;

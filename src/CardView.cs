@@ -216,6 +216,20 @@ public class CardView : MonoBehaviour, ICardListener,
     public void OnHiddenCard(GameEntity entity)
     {
         hiddenSpriteRenderer.gameObject.SetActive(true);
+        ShowCardBack();
+    }
+
+    /// <summary>
+    /// The face-down side shows the opponent's card back in an online match once it has arrived,
+    /// otherwise the player's own.
+    /// </summary>
+    public void ShowCardBack()
+    {
+        CoreContext core = Contexts.sharedInstance.core;
+        int index = Contexts.sharedInstance.game.isMatchFoundMessageReceived && core.hasOpponentCardBack
+            ? core.opponentCardBack.cardBackIndex
+            : core.currentCardBack.cardIndex;
+        hiddenSpriteRenderer.sprite = Contexts.sharedInstance.meta.cardBackService.instance.cardBackList[index].cardbackSprite;
     }
 
     public void OnHiddenCardRemoved(GameEntity entity)

@@ -11,4 +11,5 @@ public interface IUnityViewService
     void TurnChatButton(bool isOn);
     void RotateCamera(int rotationZ);
     float GiveDeltaTime();
+    void TurnCardbackNotificationToggle(bool isOn);
 }

@@ -32,6 +32,8 @@ public class PlayVideoAdWithPlayVideoAdForCardBackSystem : ReactiveSystem<CoreEn
         {
             contexts.core.isUnlockingCardBackAllowed = true;
             contexts.core.isUnlockingCardBackAllowed = false;
+            // A refused request is dropped, so the next video's reward is not taken for a card back.
+            contexts.core.playVideoAdForCardBackEntity.Destroy();
         }
 
     }

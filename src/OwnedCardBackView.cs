@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class OwnedCardBackView : MonoBehaviour, IOwnedCardBackListener
+{
+    void Start()
+    {
+        CoreEntity ownedCardBackEntity = Contexts.sharedInstance.core.CreateEntity();
+        ownedCardBackEntity.AddOwnedCardBackListener(this);
+    }
+
+    /// <summary>
+    /// Shows each card back of the picker locked or unlocked from the comma-separated owned list.
+    /// </summary>
+    public void OnOwnedCardBack(CoreEntity entity, string ownedCardIndexes)
+    {
+        List<string> owned = new List<string>(ownedCardIndexes.Split(','));
+        foreach (CardBack cardBack in Contexts.sharedInstance.meta.cardBackService.instance.cardBackList)
+        {
+            bool isOwned = owned.Contains(cardBack.cardbackIndex.ToString());
+            cardBack.lockedGameObject.SetActive(!isOwned);
+            cardBack.unLockedGameObject.SetActive(isOwned);
+        }
+    }
+}
