@@ -12,4 +12,5 @@ public interface IUnityViewService
     void RotateCamera(int rotationZ);
     float GiveDeltaTime();
     void SetMenuOff();
+    void TurnCardbackNotificationToggle(bool isOn);
 }
