@@ -22,6 +22,7 @@ public class GameScene
   Type#id.Method args     the same on the component whose id or object name matches: Avatar#3.BuyMe, CardBack#2.SelectMe
   card 5 Clubs            tap a card (number 1-13: 1 ace, 11 jack, 12 queen, 13 king; Clubs Diamonds Hearts Spades)
   key Escape              press a key for one frame
+  tapsell error           the Tapsell stand-in answers the next ad requests with: fill (the default), nofill or error
   wait 2                  let 2 seconds of frames run
   screen                  print the whole screen
   help                    this text";
@@ -106,7 +107,7 @@ public class GameScene
         Add<MyCustomButton>(button);
         foreach (var t in new[] { typeof(CurrentAvatarView), typeof(PlayerNameView), typeof(AbandonView), typeof(MyPlayWithFriendNumberView), typeof(OwnedAvatarView),
             typeof(AvatarPanelView), typeof(RateAvatar), typeof(MyInstagramView), typeof(MyTelegramView), typeof(MyPublicProfileView), typeof(MyStateView),
-            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView) })
+            typeof(PleaseCancelMatchMakingView), typeof(YouGotAbandonedView), typeof(DownloadGPGPView), typeof(BuyAvatarRequestView), typeof(AdAlreadyBeinDownloadedView) })
             Add(Child(menu, t.Name), t);
         foreach (var t in new[] { typeof(NameView), typeof(TimerView), typeof(DeckView), typeof(MatchFinishView), typeof(OppenetAvatarView), typeof(OpponentNameView),
             typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView) })
@@ -297,6 +298,7 @@ public class GameScene
                     for (int n = (int)Math.Round(float.Parse(rest, CultureInfo.InvariantCulture) / Frame); n > 0; n--) Step();
                     return;
                 case "key": PlayerLoop.PressKey(Enum.Parse<KeyCode>(rest, true)); break;
+                case "tapsell": TapsellSDK.Tapsell.Answer = rest; break;
                 case "card":
                     var p = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                     var card = Find<CardView>(c => c.gameObject.activeInHierarchy && c.cardNumber == int.Parse(p[0]) && c.cardType == Enum.Parse<CardType>(p[1], true))

@@ -40,6 +40,7 @@ public class AdHandlerService : MonoBehaviour, IAdHandlerService
 
         Tapsell.initialize(apiKey);
         StartCoroutine(AdStartCoroutine());
+        ShowStartingAd();
     }
     public void ShowStartingAd()
     {

@@ -31,7 +31,7 @@ public class MyAdmobInterstitial : MonoBehaviour
 
     public void ShowAdmobInterstitial()
     {
-        if (isAdmobInterstitialReady)
+        if (isAdmobInterstitialReady && !PlayerPrefs.HasKey("NoAds"))
         {
             isAdmobInterstitialReady = false;
             interstitial.Show();

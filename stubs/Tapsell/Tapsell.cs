@@ -1,4 +1,5 @@
-// Stand-in for the Tapsell ads SDK: every request is filled and a shown video reports completed and rewarded.
+// Stand-in for the Tapsell ads SDK: a request is answered as the setting Answer says ("fill", the default, "nofill" or "error");
+// a shown video reports completed and rewarded.
 using System;
 using UnityEngine;
 
@@ -9,6 +10,9 @@ namespace TapsellSDK
         static Action<TapsellAdFinishedResult> rewardListener;
         static int adCount;
 
+        // Changed only by a test or the host's typed line "tapsell nofill".
+        public static string Answer = "fill";
+
         public static void setRewardListener(Action<TapsellAdFinishedResult> listener) { rewardListener = listener; }
 
         public static void initialize(string key) { Console.WriteLine("Tapsell: initialize"); }
@@ -16,8 +20,10 @@ namespace TapsellSDK
         public static void requestAd(string zoneId, bool cached, Action<TapsellAd> onAdAvailable, Action<string> onNoAdAvailable,
             Action<TapsellError> onError, Action<string> onNoNetwork, Action<TapsellAd> onExpiring)
         {
-            Console.WriteLine("Tapsell: request ad for zone " + zoneId);
-            onAdAvailable(new TapsellAd { adId = (++adCount).ToString(), zoneId = zoneId });
+            Console.WriteLine("Tapsell: request ad for zone " + zoneId + ": " + Answer);
+            if (Answer == "nofill") onNoAdAvailable(zoneId);
+            else if (Answer == "error") onError(new TapsellError { error = "error", zoneId = zoneId });
+            else onAdAvailable(new TapsellAd { adId = (++adCount).ToString(), zoneId = zoneId });
         }
 
         public static void showAd(TapsellAd ad, TapsellShowOptions options)
@@ -30,8 +36,10 @@ namespace TapsellSDK
         public static void requestNativeBannerAd(MonoBehaviour owner, string zoneId, Action<TapsellNativeBannerAd> onAdAvailable,
             Action<string> onNoAdAvailable, Action<TapsellError> onError, Action<string> onNoNetwork)
         {
-            Console.WriteLine("Tapsell: request native banner for zone " + zoneId);
-            onAdAvailable(new TapsellNativeBannerAd());
+            Console.WriteLine("Tapsell: request native banner for zone " + zoneId + ": " + Answer);
+            if (Answer == "nofill") onNoAdAvailable(zoneId);
+            else if (Answer == "error") onError(new TapsellError { error = "error", zoneId = zoneId });
+            else onAdAvailable(new TapsellNativeBannerAd());
         }
     }
 }
