@@ -88,6 +88,7 @@ public class GameScene
         card.transform.position = config._CardInitializeTransform.position;
         view._CardViewPrefab = card;
 
+        view.RateCoinGameObject.AddComponent<Image>().sprite = new Sprite { name = "Rate coin" };
         var menu = view.MenuGameObject.gameObject;
         var game = view.GameGameObject.gameObject;
         menu.name = "Menu";

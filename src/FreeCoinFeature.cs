@@ -2,5 +2,7 @@ public class FreeCoinFeature : Feature
 {
     public FreeCoinFeature(Contexts contexts) : base("FreeCoinFeature")
     {
+        Add(new TurnOffRateCoinOnInitializeSystem(contexts));
+        Add(new MoveRateCoinWithRateFreeCoinSystem(contexts));
     }
 }

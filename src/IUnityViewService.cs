@@ -11,4 +11,6 @@ public interface IUnityViewService
     void TurnChatButton(bool isOn);
     void RotateCamera(int rotationZ);
     float GiveDeltaTime();
+    void MoveRateCoin(Action onCmpltAction);
+    void TurnOffRateCoin();
 }
