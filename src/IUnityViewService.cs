@@ -13,4 +13,6 @@ public interface IUnityViewService
     float GiveDeltaTime();
     void SetMenuOff();
     void TurnCardbackNotificationToggle(bool isOn);
+    void MoveRateCoin(Action onCmpltAction);
+    void TurnOffRateCoin();
 }
