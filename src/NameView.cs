@@ -15,6 +15,8 @@ public class NameView : SceneListener, IPlayerNameListener, IOpponentNameListene
 
     private void Start()
     {
+        // This Start hides SceneListener's, so it registers as a scene listener itself.
+        Contexts.sharedInstance.meta.unityViewService.instance.SceneListenersList.Add(this);
         var entity = Contexts.sharedInstance.core.CreateEntity();
         entity.AddOpponentNameListener(this);
         entity.AddPlayerNameListener(this);

@@ -42,6 +42,7 @@ public class OfflineGameTests
         Assert.Equal(score[1] > score[2] ? 1 : 2, g.winer.winerPlayerID);
         var screen = scene.Screen();
         Assert.Equal("open", screen["panel WinerView.winPanel"]);
+        Assert.False(screen.ContainsKey("panel NameView.ParentGameObject"));
         Assert.Equal(Persian(score[1]), screen["text WinerView.player1ScoreText"]);
         Assert.Equal(Persian(score[2]), screen["text WinerView.player2ScoreText"]);
     }
