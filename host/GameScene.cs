@@ -100,6 +100,11 @@ public class GameScene
         Add<MyCustomPanel>(ui.TutorialCanvasGroup.gameObject);
         Add<Rotate>(Child(ui.LoadingCanvasGroup.gameObject, "Spinner"));
         Add<Emoji>(Child(ui.chatPanel, "Emoji 0")).isFaceEmoji = true;
+        Add<Emoji>(Child(ui.chatPanel, "Emoji 1")).isTextEmoji = true;
+        // One pack of each kind; an emoji's sprite is named after its kind, pack and index.
+        var chat = gm.GetComponent<ChatService>();
+        chat._faceEmojiPackList.Add(new FaceEmojiPack { emojiList = Enumerable.Range(0, 3).Select(i => new Sprite { name = "Face emoji 0-" + i }).ToList() });
+        chat._textEmojiPackList.Add(new TextEmojiPack { emojiList = Enumerable.Range(0, 3).Select(i => new Sprite { name = "Text emoji 0-" + i }).ToList() });
         foreach (var t in new[] { typeof(ResetGameContextView), typeof(LeftGameView) })
             Add(Child(ui.gameObject, t.Name), t);
 
@@ -116,8 +121,10 @@ public class GameScene
             Add(Child(menu, t.Name), t);
         foreach (var t in new[] { typeof(NameView), typeof(TimerView), typeof(DeckView), typeof(MatchFinishView), typeof(OppenetAvatarView), typeof(OpponentNameView),
             typeof(OpponentWinsView), typeof(OpponentPublicProfileView), typeof(OpponentStateView), typeof(OpponentTurnTimerView), typeof(BluetoothPartnerDisconnectedView),
-            typeof(OpponentInstagramView), typeof(OpponentTelegramView), typeof(CardBackView) })
+            typeof(OpponentInstagramView), typeof(OpponentTelegramView), typeof(CardBackView), typeof(EmojiChatView) })
             Add(Child(game, t.Name), t);
+        // The emoji bubbles start hidden and show as panels, so an emoji that arrives later is printed.
+        foreach (var i in new[] { Find<EmojiChatView>().myEmojiImage, Find<EmojiChatView>().opponentEmojiImage }) { i.gameObject.SetActive(false); s.panels.Add(i.gameObject); }
         var winer = Add<WinerView>(Child(game, "WinerView"));
         ui.possibleOnUis.AddRange(new[] { ui.chatPanel, winer.winPanel });
         var mid = Add<MidView>(Child(game, "MidView"));

@@ -1,3 +1,8 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+[System.Serializable]
 public class TextEmojiPack
 {
+    public List<Sprite> emojiList;
 }
