@@ -28,12 +28,14 @@ public class ScheduleCardBackNotificationWithCardBackNotificationAllowedSystem :
     protected override void Execute(List<CoreEntity> entities)
     {
         contexts.meta.saveLoadService.instance.PlayerPrefsSetInt(PrefsKeys.GiveCardBackNotificationKey(), contexts.core.isCardBackNotificationAllowed ? 1 : 0);
-        contexts.meta.notificationService.instance.CancelAllPendingLocalNotification();
+        var service = contexts.meta.notificationService.instance;
+        service.CancelAllPendingLocalNotification();
         if (contexts.core.isCardBackNotificationAllowed &&
             contexts.meta.saveLoadService.instance.PlayerPrefsGetString(PrefsKeys.GiveCardBackTimerKey()) == DateTime.Today.ToShortDateString())
         {
-            contexts.meta.notificationService.instance.ScheduleLocalNotification(DateTime.Today.AddDays(1) - DateTime.Now,
-                "پشت کارت تازه", "امروز می‌توانی یک پشت کارت تازه باز کنی");
+            // A card back can be unlocked once a day, so the reminder is the daily notification.
+            service.ScheduleLocalNotification(DateTime.Today.AddDays(1) - DateTime.Now,
+                service.dailyNotificationTitleString, service.dailyNotificationBodyString);
         }
     }
 }
