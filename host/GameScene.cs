@@ -23,6 +23,8 @@ public class GameScene
   card 5 Clubs            tap a card (number 1-13: 1 ace, 11 jack, 12 queen, 13 king; Clubs Diamonds Hearts Spades)
   key Escape              press a key for one frame
   tapsell error           the Tapsell stand-in answers the next ad requests with: fill (the default), nofill or error
+  bluetooth mid:5,0       the Bluetooth plug-in reports the partner: client (joined this host), server (this side joined),
+                          lost, or a message it sent
   wait 2                  let 2 seconds of frames run
   screen                  print the whole screen
   help                    this text";
@@ -310,6 +312,10 @@ public class GameScene
                     return;
                 case "key": PlayerLoop.PressKey(Enum.Parse<KeyCode>(rest, true)); break;
                 case "tapsell": TapsellSDK.Tapsell.Answer = rest; break;
+                case "bluetooth":
+                    (rest == "client" ? BluetoothPlugin.OnClientConnected : rest == "server" ? BluetoothPlugin.OnConnectedToServer
+                        : rest == "lost" ? BluetoothPlugin.OnDisconnected : () => BluetoothPlugin.OnMessageReceived(rest))();
+                    break;
                 case "card":
                     var p = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                     var card = Find<CardView>(c => c.gameObject.activeInHierarchy && c.cardNumber == int.Parse(p[0]) && c.cardType == Enum.Parse<CardType>(p[1], true))

@@ -29,6 +29,7 @@ public class BluetoothService : MonoBehaviour, IBluetoothService
             OnPeersConnectedAction?.Invoke();
         };
         BluetoothPlugin.OnDisconnected = () => OnPeersDisconnectedAction?.Invoke();
+        BluetoothPlugin.OnMessageReceived = message => MyGoogleService.instance.OnMessageReceived(message);
     }
 
     public void TurnOnBluetooth()

@@ -113,9 +113,16 @@ public class GoogleMultiPlayerService : IMultiPlayerService
         });
     }
 
+    // A Bluetooth game sends the same text to the partner's phone instead of the room.
     private void Send(string tag, params object[] values)
     {
-        var data = Encoding.UTF8.GetBytes(tag + ":" + string.Join(",", values));
+        var text = tag + ":" + string.Join(",", values);
+        if (Contexts.sharedInstance.game.isBluetoothGame)
+        {
+            Contexts.sharedInstance.meta.bluetoothService.instance.send(text);
+            return;
+        }
+        var data = Encoding.UTF8.GetBytes(text);
         PlayGamesPlatform.Instance.RealTime.SendMessageToAll(true, data);
     }
 

@@ -44,7 +44,12 @@ public class MyGoogleService : RealTimeMultiplayerListener
 
     public void OnRealTimeMessageReceived(string senderId, byte[] data)
     {
-        var message = Encoding.UTF8.GetString(data);
+        OnMessageReceived(Encoding.UTF8.GetString(data));
+    }
+
+    // Also takes the Bluetooth partner's messages.
+    public void OnMessageReceived(string message)
+    {
         if (message == "|")
         {
             Contexts.sharedInstance.meta.matchMakingService.instance.onReMatchRequestReceived?.Invoke();

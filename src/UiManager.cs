@@ -160,6 +160,9 @@ public class UiManager : MonoBehaviour
 
     public void ExitOfflineGame()
     {
+        // Disconnects only when the Bluetooth match has not finished; read before the reset clears both.
+        bool disconnect = Contexts.sharedInstance.game.isBluetoothGame && !Contexts.sharedInstance.game.isMatchFinish;
+
         // The game context is reset before the fade back to the menu.
         GameManager.instance.ResetGameContext();
 
@@ -167,8 +170,7 @@ public class UiManager : MonoBehaviour
 
         Contexts.sharedInstance.meta.adHandlerService.instance.ShowBannerAd(1);
 
-        // Disconnects only when the Bluetooth match has not finished.
-        if (Contexts.sharedInstance.game.isBluetoothGame && !Contexts.sharedInstance.game.isMatchFinish)
+        if (disconnect)
         {
             Contexts.sharedInstance.meta.bluetoothService.instance.disconnect();
         }

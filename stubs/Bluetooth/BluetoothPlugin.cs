@@ -1,4 +1,5 @@
-// Stand-in for the Android Bluetooth plug-in: no device is ever in range, so nothing connects.
+// Stand-in for the Android Bluetooth plug-in: no device is ever in range, so nothing connects by itself;
+// a partner's connection, loss and messages come in only through its callbacks.
 using System;
 
 public static class BluetoothPlugin
@@ -6,6 +7,7 @@ public static class BluetoothPlugin
     public static Action OnConnectedToServer;
     public static Action OnClientConnected;
     public static Action OnDisconnected;
+    public static Action<string> OnMessageReceived;
 
     public static void TurnOn() { Console.WriteLine("Bluetooth: turn on"); }
 
