@@ -138,7 +138,7 @@ public class GameScene
         {
             var a = Add<Avatar>(Child(avatars._AvatarsPanelCanvasGroup.gameObject, "Avatar " + i));
             a.id = i;
-            a.unlockRequirement = i < 4 ? 0 : i < 100 ? i : 9999;
+            a.unlockRequirement = i < 4 ? 0 : i < 100 ? i - 3 : 9999;
             a.sprite = new Sprite { name = "Avatar " + i };
             avatars._AvatarList.Add(a);
         }

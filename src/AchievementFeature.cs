@@ -4,5 +4,6 @@ public class AchievementFeature : Feature
     {
         Add(new Achievement10LooSystem(contexts));
         Add(new Achievement13ClubsForPlayer1System(contexts));
+        Add(new Achievement13ClubsForPlayer2System(contexts));
     }
 }

@@ -44,7 +44,7 @@ public class AddParticipantLeftWithOpponentTimerSystem : ReactiveSystem<GameEnti
 
             if (contexts.core.hasMyWins)
             {
-                contexts.core.ReplaceMyWins(contexts.core.myWins.value);
+                contexts.core.ReplaceMyWins(contexts.core.myWins.value + 1);
                 Fabric.Answers.Answers.LogCustom("WinTestEventFuckedUp", null);
             }
             else
