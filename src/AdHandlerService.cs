@@ -45,10 +45,10 @@ public class AdHandlerService : MonoBehaviour, IAdHandlerService
     public void ShowStartingAd()
     {
         // The counter starts at 0 on first launch and climbs by one per launch. The banner shows
-        // from the third launch on, and the counter then stays at 2.
+        // from the third launch on, and the counter then stays at 1.
         if (PlayerPrefs.HasKey("StartAd"))
         {
-            if (PlayerPrefs.GetInt("StartAd") > 1)
+            if (PlayerPrefs.GetInt("StartAd") > 0)
             {
                 ShowBannerAd(2);
             }

@@ -31,14 +31,12 @@ public class RateAndAdsTests
         File.Delete(prefs);
     }
 
-    // The "StartAd" count is 0 after the first start and rises by one a start; it must be above 1
-    // when a start reads it, which first happens at the fourth start.
     [Fact]
-    public void TheStartingBannerShowsFromTheFourthStart()
+    public void TheStartingBannerShowsFromTheThirdStart()
     {
         var prefs = NewPrefs();
         for (int i = 1; i <= 4; i++)
-            Assert.Equal(i == 4, Start(prefs, 3).Screen().ContainsKey("panel MyHamNavaTapsell.canvas"));
+            Assert.Equal(i >= 3, Start(prefs, 3).Screen().ContainsKey("panel MyHamNavaTapsell.canvas"));
         File.Delete(prefs);
     }
 
