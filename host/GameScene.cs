@@ -74,6 +74,10 @@ public class GameScene
         config._turnTime = 20;
         config._botPlayDelay = 1;
         config._timeBeforeMatchVSBOt = 3;
+        // The daily reminder: a new card back can be unlocked each day.
+        var notification = gm.GetComponent<EasyMobileNotificationService>();
+        notification.dailyNotificationTitleString = "New card back";
+        notification.dailyNotificationBodyString = "A new card back can be unlocked today.";
         s.Slot(config._CardInitializeTransform, "Deck", -8, 0);
         var hands = new[] { config._PlayerOneHandCard1Transform, config._PlayerOneHandCard2Transform, config._PlayerOneHandCard3Transform, config._PlayerOneHandCard4Transform,
             config._PlayerTwoHandCard1Transform, config._PlayerTwoHandCard2Transform, config._PlayerTwoHandCard3Transform, config._PlayerTwoHandCard4Transform };

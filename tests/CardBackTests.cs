@@ -72,6 +72,7 @@ public class CardBackTests
             scene.Run("InputService.OnCardBackNotificationClickedActionInvoke true");
             scene.Run("wait 1");
             Assert.Contains("Notifications: schedule", log.ToString());
+            Assert.Contains("(None): New card back - A new card back can be unlocked today.", log.ToString());
             Assert.True(GameScene.Find<UnityViewService>().tgl.isOn);
 
             log.GetStringBuilder().Clear();
