@@ -7,9 +7,16 @@ public class AbandonView : MonoBehaviour,IAbandonListener
 {
     public TextMeshProUGUI goldText;
     public GameObject  ParentGameObject;
+    CoreEntity listenerEntity;
     void Start()
     {
-        Contexts.sharedInstance.core.CreateEntity().AddAbandonListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddAbandonListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
     
     /// <summary>

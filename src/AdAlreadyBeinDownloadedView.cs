@@ -6,10 +6,16 @@ using UnityEngine;
 public class AdAlreadyBeinDownloadedView : MonoBehaviour, IAdAlreadyBeinDownloadedListener
 {
     public CanvasGroup panel;
+    CoreEntity adAlreadyBeinDownloadedEntity;
     void Start()
     {
-        CoreEntity adAlreadyBeinDownloadedEntity = Contexts.sharedInstance.core.CreateEntity();
+        adAlreadyBeinDownloadedEntity = Contexts.sharedInstance.core.CreateEntity();
         adAlreadyBeinDownloadedEntity.AddAdAlreadyBeinDownloadedListener(this);
+    }
+
+    void OnDestroy()
+    {
+        adAlreadyBeinDownloadedEntity.Destroy();
     }
 
     public void OnAdAlreadyBeinDownloaded(CoreEntity entity)

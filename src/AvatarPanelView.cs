@@ -6,19 +6,25 @@ using UnityEngine;
 /// </summary>
 public class AvatarPanelView : MonoBehaviour, IMyWinsListener
 {
+    CoreEntity newAvatarRequestEntity;
     void Start()
     {
-        CoreEntity newAvatarRequestEntity = Contexts.sharedInstance.core.CreateEntity();
+        newAvatarRequestEntity = Contexts.sharedInstance.core.CreateEntity();
         newAvatarRequestEntity.AddMyWinsListener(this);
+    }
+
+    void OnDestroy()
+    {
+        newAvatarRequestEntity.Destroy();
     }
     public void OnMyWins(CoreEntity entity, int value)
     {
         List<Avatar> avatars = Contexts.sharedInstance.meta.avatarService.instance.AvatarList;
         List<int> ownedAvatarsList = new List<int>();
         
-        // ownedAvatars is a comma-separated id list; int.Parse throws on an empty or non-numeric
-        // entry.
-        string[] values = Contexts.sharedInstance.core.ownedAvatars.value.Split(',');
+        // ownedAvatars is a comma-separated id list; empty entries (no avatars owned) are skipped,
+        // and int.Parse throws on a non-numeric one.
+        string[] values = Contexts.sharedInstance.core.ownedAvatars.value.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
         foreach (var variable in values)
         {
             ownedAvatarsList.Add(int.Parse(variable));

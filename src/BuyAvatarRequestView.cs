@@ -6,10 +6,16 @@ using UnityEngine;
 public class BuyAvatarRequestView: MonoBehaviour, IBuyAvatarRequestListener
 {
     public CanvasGroup panel;
+    CoreEntity newAvatarRequestEntity;
    void Start()
     {
-        CoreEntity newAvatarRequestEntity = Contexts.sharedInstance.core.CreateEntity();
+        newAvatarRequestEntity = Contexts.sharedInstance.core.CreateEntity();
         newAvatarRequestEntity.AddBuyAvatarRequestListener(this);
+    }
+
+    void OnDestroy()
+    {
+        newAvatarRequestEntity.Destroy();
     }
 
     public void OnBuyAvatarRequest(CoreEntity entity, int avatarID)

@@ -6,10 +6,16 @@ using UnityEngine;
 /// </summary>
 public class CardBackNotificationView : MonoBehaviour, ICardBackNotificationAllowedListener
 {
+    CoreEntity cardBackNotificationEntity;
     void Start()
     {
-        CoreEntity cardBackNotificationEntity = Contexts.sharedInstance.core.CreateEntity();
+        cardBackNotificationEntity = Contexts.sharedInstance.core.CreateEntity();
         cardBackNotificationEntity.AddCardBackNotificationAllowedListener(this);
+    }
+
+    void OnDestroy()
+    {
+        cardBackNotificationEntity.Destroy();
     }
 
     public void OnCardBackNotificationAllowed(CoreEntity entity)

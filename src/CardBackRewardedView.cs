@@ -5,10 +5,16 @@ public class CardBackRewardedView : MonoBehaviour, ICardBackRewardedFromVideoLis
 {
     public Image cardBackImage;
 
+    CoreEntity cardBackRewardedEntity;
     void Start()
     {
-        CoreEntity cardBackRewardedEntity = Contexts.sharedInstance.core.CreateEntity();
+        cardBackRewardedEntity = Contexts.sharedInstance.core.CreateEntity();
         cardBackRewardedEntity.AddCardBackRewardedFromVideoListener(this);
+    }
+
+    void OnDestroy()
+    {
+        cardBackRewardedEntity.Destroy();
     }
 
     /// <summary>

@@ -6,11 +6,17 @@ using UnityEngine;
 /// </summary>
 public class CardBackView : MonoBehaviour, ICurrentCardBackListener, IOpponentCardBackListener
 {
+    CoreEntity cardBackEntity;
     void Start()
     {
-        CoreEntity cardBackEntity = Contexts.sharedInstance.core.CreateEntity();
+        cardBackEntity = Contexts.sharedInstance.core.CreateEntity();
         cardBackEntity.AddCurrentCardBackListener(this);
         cardBackEntity.AddOpponentCardBackListener(this);
+    }
+
+    void OnDestroy()
+    {
+        cardBackEntity.Destroy();
     }
 
     public void OnCurrentCardBack(CoreEntity entity, int cardIndex)

@@ -3,9 +3,16 @@ using UnityEngine;
 public class ConnectToGooglePleaseView : MonoBehaviour, IConnectToGooglePleaseListener
 {
     public CanvasGroup panel;
+    CoreEntity listenerEntity;
     void Start()
     {
-        Contexts.sharedInstance.core.CreateEntity().AddConnectToGooglePleaseListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddConnectToGooglePleaseListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnConnectToGooglePlease(CoreEntity entity)

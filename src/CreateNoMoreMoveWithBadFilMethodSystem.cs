@@ -39,7 +39,7 @@ public class CreateNoMoreMoveWithBadFilMethodSystem : ReactiveSystem<GameEntity>
 
                 // Example: a selected 4 gives a target of 7, which is met by a single 7 or by 3
                 // and 4.
-                var target = 11 - entities[0].card.cardNumber;
+                var target = 11 - midSelectedCardEntity.card.cardNumber;
 
                 var combinations = CalculateCombinations(midCardsNumbers, target);
 

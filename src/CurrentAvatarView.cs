@@ -5,10 +5,16 @@ public class CurrentAvatarView : MonoBehaviour, ICurrentAvatarListener
 {
     public Image AvatarImage;
     
+    CoreEntity currentAvatarEntity;
     void Start()
     {
-        CoreEntity currentAvatarEntity = Contexts.sharedInstance.core.CreateEntity();
+        currentAvatarEntity = Contexts.sharedInstance.core.CreateEntity();
         currentAvatarEntity.AddCurrentAvatarListener(this);
+    }
+
+    void OnDestroy()
+    {
+        currentAvatarEntity.Destroy();
     }
 
     /// <summary>

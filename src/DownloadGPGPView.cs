@@ -8,9 +8,16 @@ public class DownloadGPGPView : MonoBehaviour,IDownloadGPGSListener
     public CanvasGroup GpgscCanvas;
     
     // Start is called before the first frame update
+    CoreEntity listenerEntity;
     void Start()
     {
-        Contexts.sharedInstance.core.CreateEntity().AddDownloadGPGSListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddDownloadGPGSListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
 

@@ -30,11 +30,11 @@ public class EmitInputServiceSystem : IInitializeSystem, ISystem
                 if (card.card.cardNumber == cardNo && card.card.type == cardType && card.hasPlayer &&
                     card.player.playerID == this.contexts.game.turn.turnID)
                 {
-                    // isSelectedCard on the context reads the unique selected-card entity, so
-                    // setting it false clears whichever card held it before.
+                    // The flag is cleared on the card that held it before; the context's own
+                    // setter would destroy that card's entity.
                     if (this.contexts.game.isSelectedCard)
                     {
-                        this.contexts.game.isSelectedCard = false;
+                        this.contexts.game.selectedCardEntity.isSelectedCard = false;
                     }
                     card.isSelectedCard = true;
                 }

@@ -11,11 +11,17 @@ public class EmojiChatView : SceneListener, IEmojiChatListener, IMuteChatListene
     public Image opponentEmojiImage;
     bool muted;
 
+    CoreEntity listenerEntity;
     void Awake()
     {
-        var coreEntity = Contexts.sharedInstance.core.CreateEntity();
-        coreEntity.AddMuteChatListener(this);
-        coreEntity.AddMuteChatRemovedListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMuteChatListener(this);
+        listenerEntity.AddMuteChatRemovedListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public override void CreateListener()

@@ -73,7 +73,7 @@ public class ForceUpdateFireBase : MonoBehaviour
                     SetDefultParameter();
                     FetchData();
                 }
-            });
+            }, TaskScheduler.FromCurrentSynchronizationContext());
         }
         else
         {
@@ -95,8 +95,9 @@ public class ForceUpdateFireBase : MonoBehaviour
     public void FetchData()
     {
         // A zero cache expiration asks for fresh values on every check rather than cached ones.
+        // The result is handled on the main thread, where coroutines and UI calls are allowed.
         Task fetchTask = FirebaseRemoteConfig.FetchAsync(TimeSpan.Zero);
-        fetchTask.ContinueWith(FetchComplete);
+        fetchTask.ContinueWith(FetchComplete, TaskScheduler.FromCurrentSynchronizationContext());
     }
 
     private void FetchComplete(Task fetchTask)

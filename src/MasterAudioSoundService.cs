@@ -7,13 +7,19 @@ using UnityEngine;
 public class MasterAudioSoundService : MonoBehaviour, ISoundService, ISfxSoundEnableListener, ISfxSoundEnableRemovedListener,
     IMusicEnableListener, IMusicEnableRemovedListener
 {
+    CoreEntity listenerEntity;
     void Start()
     {
-        var value = Contexts.sharedInstance.core.CreateEntity();
-        value.AddSfxSoundEnableListener(this);
-        value.AddSfxSoundEnableRemovedListener(this);
-        value.AddMusicEnableListener(this);
-        value.AddMusicEnableRemovedListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddSfxSoundEnableListener(this);
+        listenerEntity.AddSfxSoundEnableRemovedListener(this);
+        listenerEntity.AddMusicEnableListener(this);
+        listenerEntity.AddMusicEnableRemovedListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnSfxSoundEnable(CoreEntity entity)

@@ -20,6 +20,8 @@ public class MyHamNavaTapsell : MonoBehaviour
     public string appKey;
     public string zoneID;
     public TapsellNativeBannerAd nativeAd;
+    // The ad on screen; nativeAd may already hold the next response while it is displayed.
+    private TapsellNativeBannerAd shownAd;
 
     public Image adImage;
 
@@ -152,7 +154,7 @@ public class MyHamNavaTapsell : MonoBehaviour
 
     public void Clicked()
     {
-        nativeAd.onClicked();
+        shownAd.onClicked();
     }
 
     public void ShowAd()
@@ -197,7 +199,8 @@ public class MyHamNavaTapsell : MonoBehaviour
                     Rect rect = new Rect(0, 0, finalImage.width, finalImage.height);
                     adImage.sprite = Sprite.Create(finalImage, rect, new Vector2(0.5f, 0.5f));
 
-                    nativeAd.onShown();
+                    shownAd = nativeAd;
+                    shownAd.onShown();
                     EnableCanvas();
 
 

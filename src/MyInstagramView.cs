@@ -8,10 +8,16 @@ public class MyInstagramView:MonoBehaviour, IMyInstagramListener
 {
     public TMP_InputField inptField;
     public TextMeshProUGUI PlaceHolderText;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var e = Contexts.sharedInstance.core.CreateEntity();
-        e.AddMyInstagramListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMyInstagramListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
     public void OnMyInstagram(CoreEntity entity, string value)
     {

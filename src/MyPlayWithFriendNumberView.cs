@@ -7,11 +7,17 @@ using UnityEngine;
 public class MyPlayWithFriendNumberView : MonoBehaviour, IMyPlayWithFriendNumberListener
 {
     public TextMeshProUGUI txt;
+    CoreEntity listenerEntity;
     void Start()
     {
         // The listener lives on its own entity, since the code component is unique on the context.
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddMyPlayWithFriendNumberListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMyPlayWithFriendNumberListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnMyPlayWithFriendNumber(CoreEntity entity, int number)

@@ -8,12 +8,18 @@ using UnityEngine.UI;
 public class MyPublicProfileView:MonoBehaviour,IMyProfilePublicListener,IMyProfilePublicRemovedListener
 {
     public Toggle toggle;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var e = Contexts.sharedInstance.core.CreateEntity();
-        e.AddMyProfilePublicListener(this);
-        e.AddMyProfilePublicRemovedListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMyProfilePublicListener(this);
+        listenerEntity.AddMyProfilePublicRemovedListener(this);
         toggle.isOn = Contexts.sharedInstance.core.isMyProfilePublic;
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
     public void OnMyProfilePublic(CoreEntity entity)
     {

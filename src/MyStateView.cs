@@ -5,10 +5,16 @@ using System;
 public class MyStateView:MonoBehaviour,IMyStateListener
 {
     public TMP_Dropdown dropDown;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddMyStateListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMyStateListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
     /// <summary>
     /// The dropdown index is the enum value's position in the declared order, so the options must

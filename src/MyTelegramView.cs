@@ -9,10 +9,16 @@ public class MyTelegramView:MonoBehaviour,IMyTelegramListener
 {
     public TMP_InputField inptField;
     public TextMeshProUGUI PlaceHolderText;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddMyTelegramListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddMyTelegramListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnMyTelegram(CoreEntity entity, string value)

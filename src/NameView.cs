@@ -13,13 +13,19 @@ public class NameView : SceneListener, IPlayerNameListener, IOpponentNameListene
     public TextMeshProUGUI OpponentNameTextMeshProUgui;
     public GameObject ParentGameObject;
 
+    CoreEntity listenerEntity;
     private void Start()
     {
         // This Start hides SceneListener's, so it registers as a scene listener itself.
         Contexts.sharedInstance.meta.unityViewService.instance.SceneListenersList.Add(this);
-        var entity = Contexts.sharedInstance.core.CreateEntity();
-        entity.AddOpponentNameListener(this);
-        entity.AddPlayerNameListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentNameListener(this);
+        listenerEntity.AddPlayerNameListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     /// <summary>

@@ -3,9 +3,16 @@ using UnityEngine;
 public class NoInternetView : MonoBehaviour, INoInternetListener
 {
     public CanvasGroup panel;
+    CoreEntity listenerEntity;
     void Start()
     {
-        Contexts.sharedInstance.core.CreateEntity().AddNoInternetListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddNoInternetListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnNoInternet(CoreEntity entity)

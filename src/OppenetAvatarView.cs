@@ -5,10 +5,16 @@ public class OppenetAvatarView : MonoBehaviour, IOpponentAvatarListener
 {
     public Image AvatarImage;
     
+    CoreEntity currentAvatarEntity;
     void Start()
     {
-        CoreEntity currentAvatarEntity = Contexts.sharedInstance.core.CreateEntity();
+        currentAvatarEntity = Contexts.sharedInstance.core.CreateEntity();
         currentAvatarEntity.AddOpponentAvatarListener(this);
+    }
+
+    void OnDestroy()
+    {
+        currentAvatarEntity.Destroy();
     }
 
     /// <summary>

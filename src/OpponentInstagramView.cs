@@ -7,10 +7,16 @@ using UnityEngine;
 public class OpponentInstagramView:MonoBehaviour, IOpponentInstagramListener
 {
     public TextMeshProUGUI txt;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddOpponentInstagramListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentInstagramListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnOpponentInstagram(CoreEntity entity, string value)

@@ -7,10 +7,16 @@ using UnityEngine;
 public class OpponentNameView:MonoBehaviour, IOpponentNameListener
 {
     public TextMeshProUGUI OpponentNameTextMeshProUgui;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddOpponentNameListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentNameListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnOpponentName(CoreEntity entity, string value)

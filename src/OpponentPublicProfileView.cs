@@ -7,11 +7,17 @@ using UnityEngine;
 public class OpponentPublicProfileView:MonoBehaviour,IOpponentProfilePublicListener,IOpponentProfilePublicRemovedListener
 {
     public GameObject ProhibitorGameObject;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var e = Contexts.sharedInstance.core.CreateEntity();
-        e.AddOpponentProfilePublicListener(this);
-        e.AddOpponentProfilePublicRemovedListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentProfilePublicListener(this);
+        listenerEntity.AddOpponentProfilePublicRemovedListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
     public void OnOpponentProfilePublic(CoreEntity entity)
     {

@@ -14,9 +14,15 @@ public class OpponentStateView:MonoBehaviour,IOpponentStateListener
             txt.text = Dropdown.options[Array.IndexOf(Enum.GetValues(value.GetType()),value)].text;
     }
 
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddOpponentStateListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentStateListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 }

@@ -7,10 +7,16 @@ using UnityEngine;
 public class OpponentTelegramView:MonoBehaviour, IOpponentTelegramListener
 {
     public TextMeshProUGUI txt;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddOpponentTelegramListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentTelegramListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnOpponentTelegram(CoreEntity entity, string value)

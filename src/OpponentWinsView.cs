@@ -7,10 +7,16 @@ using UnityEngine;
 public class OpponentWinsView:MonoBehaviour,IOpponentWinsListener
 {
     public TextMeshProUGUI OpponentWinTextMeshProUgui;
+    CoreEntity listenerEntity;
     void Start()
     {
-        var core = Contexts.sharedInstance.core.CreateEntity();
-        core.AddOpponentWinsListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddOpponentWinsListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnOpponentWins(CoreEntity entity, int value)

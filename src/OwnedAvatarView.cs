@@ -3,10 +3,16 @@ using UnityEngine;
 
 public class OwnedAvatarView : MonoBehaviour, IOwnedAvatarsListener
 {
+    CoreEntity ownedAvatarsView;
     void Start()
     {
-        CoreEntity ownedAvatarsView = Contexts.sharedInstance.core.CreateEntity();
+        ownedAvatarsView = Contexts.sharedInstance.core.CreateEntity();
         ownedAvatarsView.AddOwnedAvatarsListener(this);
+    }
+
+    void OnDestroy()
+    {
+        ownedAvatarsView.Destroy();
     }
 
     /// <summary>
@@ -14,7 +20,7 @@ public class OwnedAvatarView : MonoBehaviour, IOwnedAvatarsListener
     /// </summary>
     public void OnOwnedAvatars(CoreEntity entity, string value)
     {
-        string[] values = value.Split(',');
+        string[] values = value.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
         List<Avatar> avatarList = Contexts.sharedInstance.meta.avatarService.instance.AvatarList;
         List<int> ownedAvatarsList = new List<int>();
         foreach (var variable in values)

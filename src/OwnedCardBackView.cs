@@ -3,10 +3,16 @@ using UnityEngine;
 
 public class OwnedCardBackView : MonoBehaviour, IOwnedCardBackListener
 {
+    CoreEntity ownedCardBackEntity;
     void Start()
     {
-        CoreEntity ownedCardBackEntity = Contexts.sharedInstance.core.CreateEntity();
+        ownedCardBackEntity = Contexts.sharedInstance.core.CreateEntity();
         ownedCardBackEntity.AddOwnedCardBackListener(this);
+    }
+
+    void OnDestroy()
+    {
+        ownedCardBackEntity.Destroy();
     }
 
     /// <summary>

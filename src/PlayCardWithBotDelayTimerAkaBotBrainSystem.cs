@@ -696,12 +696,16 @@ public class PlayCardWithBotDelayTimerAkaBotBrainSystem : ReactiveSystem<GameEnt
                 }
             }
         }
-        // Last resort: the first card in the group is played, whoever owns it, since player ID is
-        // not checked here. The event is logged so these cases can be counted.
+        // Last resort: the bot's first card in the group is played. The event is logged so these
+        // cases can be counted.
         if (!this.contexts.game.isBotPlayedThisRound)
         {
             foreach (var botCard in botCardGroup)
             {
+                if (botCard.player.playerID != 1)
+                {
+                    continue;
+                }
                 botCard.isMid = true;
                 botCard.isSelectedCard = true;
                 contexts.game.isBotPlayedThisRound = true;

@@ -11,10 +11,17 @@ public class PlayerNameView : MonoBehaviour, IPlayerNameListener
     public TextMeshProUGUI additionalText;
 
     // Use this for initialization
+    CoreEntity listenerEntity;
     void Start()
     {
         // Registers on a new core entity each time Start runs.
-        Contexts.sharedInstance.core.CreateEntity().AddPlayerNameListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddPlayerNameListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public bool CheckIfEligible(string str)

@@ -11,11 +11,17 @@ public class PleaseCancelMatchMakingView : MonoBehaviour, IPleaseCancelMatchMaki
     public GameObject intendedGameobject;
     
     private Coroutine showCR;
+    CoreEntity listenerEntity;
     private void Start()
     {
-        var entity = Contexts.sharedInstance.core.CreateEntity();
-        entity.AddPleaseCancelMatchMakingListener(this);
-        entity.AddMainMenuCoreListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddPleaseCancelMatchMakingListener(this);
+        listenerEntity.AddMainMenuCoreListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnPleaseCancelMatchMaking(CoreEntity entity)

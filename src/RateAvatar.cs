@@ -3,10 +3,16 @@ using UnityEngine;
 
 public class RateAvatar: MonoBehaviour, IAlreadyRewardedFromRateListener
 {
+    CoreEntity alreadyRewardedListenerEntity;
     void Start()
     {
-        CoreEntity alreadyRewardedListenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        alreadyRewardedListenerEntity = Contexts.sharedInstance.core.CreateEntity();
         alreadyRewardedListenerEntity.AddAlreadyRewardedFromRateListener(this);
+    }
+
+    void OnDestroy()
+    {
+        alreadyRewardedListenerEntity.Destroy();
     }
     /// <summary>
     /// Grants avatar 100 once for rating; the Contains check skips it if already owned.

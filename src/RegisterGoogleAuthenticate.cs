@@ -48,12 +48,12 @@ public class SetPlayerNameOnGoogleAuthenticateSystem : ReactiveSystem<CoreEntity
 
         // Placeholder names (blank, empty, "Enter Name", "Guest" and the Persian default) are
         // replaced by the Google display name.
-        if (contexts.core.hasPlayerName && contexts.core.playerName.value == " " || contexts.core.playerName.value == System.String.Empty || contexts.core.playerName.value == "Enter Name" || (contexts.core.hasPlayerName && contexts.core.playerName.value == "Guest") || (contexts.core.hasPlayerName && contexts.core.playerName.value == "نام بازیکن"))
+        if (contexts.core.hasPlayerName && (contexts.core.playerName.value == " " || contexts.core.playerName.value == System.String.Empty || contexts.core.playerName.value == "Enter Name") || (contexts.core.hasPlayerName && contexts.core.playerName.value == "Guest") || (contexts.core.hasPlayerName && contexts.core.playerName.value == "نام بازیکن"))
         {
             contexts.core.ReplacePlayerName(PlayGamesPlatform.Instance.GetUserDisplayName());
         }
         // Any name that contains this character is also replaced.
-        if (contexts.core.playerName.value.Contains("م"))
+        if (contexts.core.hasPlayerName && contexts.core.playerName.value.Contains("م"))
         {
             contexts.core.ReplacePlayerName(PlayGamesPlatform.Instance.GetUserDisplayName());
         }

@@ -2,9 +2,16 @@ using UnityEngine;
 
 public class ResetGameContextView : MonoBehaviour, IResetGameContextListener
 {
+    CoreEntity listenerEntity;
     void Start()
     {
-        Contexts.sharedInstance.core.CreateEntity().AddResetGameContextListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddResetGameContextListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     /// <summary>

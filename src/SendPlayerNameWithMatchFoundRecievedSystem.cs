@@ -38,16 +38,16 @@ public class SendPlayerNameWithMatchFoundRecievedSystem : ReactiveSystem<GameEnt
             }
         }
 
-        // Because && binds tighter than ||, the empty-string and "Enter Name" tests run even
-        // without a PlayerName component.
-        if (contexts.core.hasPlayerName && contexts.core.playerName.value == " " || contexts.core.playerName.value == string.Empty || contexts.core.playerName.value == "Enter Name" ||
+        // Placeholder names are checked only when a PlayerName component exists; with none, the
+        // last check below sends and saves the display name.
+        if (contexts.core.hasPlayerName && (contexts.core.playerName.value == " " || contexts.core.playerName.value == string.Empty || contexts.core.playerName.value == "Enter Name") ||
             contexts.core.hasPlayerName && contexts.core.playerName.value == "Guest" || contexts.core.hasPlayerName && contexts.core.playerName.value =="نام بازیکن")
         {
             contexts.meta.multiPlayerService.instance.SendPlayerNameMessage(PlayGamesPlatform.Instance.GetUserDisplayName());
             contexts.core.ReplacePlayerName(PlayGamesPlatform.Instance.GetUserDisplayName());
         }
 
-        if (contexts.core.playerName.value.Contains("م"))
+        if (contexts.core.hasPlayerName && contexts.core.playerName.value.Contains("م"))
         {
             contexts.meta.multiPlayerService.instance.SendPlayerNameMessage(PlayGamesPlatform.Instance.GetUserDisplayName());
             contexts.core.ReplacePlayerName(PlayGamesPlatform.Instance.GetUserDisplayName());

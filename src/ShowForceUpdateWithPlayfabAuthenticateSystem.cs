@@ -24,28 +24,32 @@ public class ShowForceUpdateWithPlayfabAuthenticateSystem : ReactiveSystem<CoreE
     protected override void Execute(List<CoreEntity> entities) {
         foreach (var e in entities)
         {
-            e.playfabTitleData.value.TryGetValue("ForceUpdate", out var val);
+            // Title data without the key publishes no version, so there is nothing to compare.
+            if (!e.playfabTitleData.value.TryGetValue("ForceUpdate", out var val))
+            {
+                continue;
+            }
             Debug.Log(val);
             Debug.Log(Application.version);
-            // Dots are dropped and the parts concatenated, so "1.2.3" becomes 123; "1.10.0" gives
-            // 1100.
+            // Each part is padded to three digits and the parts concatenated, so "1.2.3" becomes
+            // 1002003 and "1.10.0" gives 1010000.
             var versionParse = Application.version.Split('.');
             var toNumberString= string.Empty;
             foreach (var v in versionParse)
             {
-                toNumberString += v;
+                toNumberString += v.PadLeft(3, '0');
             }
-            var buildVersion = int.Parse(toNumberString);
+            var buildVersion = long.Parse(toNumberString);
             // The title value is expected as "<version> <bool>", for example "1.2.4 true" gives
-            // version 124 and a forced update.
+            // version 1002004 and a forced update.
             var splitMessageAndForceUpdate= val.Split(' ');
             var pfVersion= splitMessageAndForceUpdate[0].Split('.');
             var pfToJoin = string.Empty;
             foreach (var version in pfVersion)
             {
-                pfToJoin += version;
+                pfToJoin += version.PadLeft(3, '0');
             }
-            var pfVersionInt = int.Parse(pfToJoin);
+            var pfVersionInt = long.Parse(pfToJoin);
             if (pfVersionInt>buildVersion)
             {
                 // Only read when the published version is newer, so the flag part is not needed

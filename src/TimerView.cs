@@ -10,11 +10,18 @@ public class TimerView : MonoBehaviour, ITimerListener
     public TextMeshProUGUI timerText;
 
     // Start is called before the first frame update
+    CoreEntity listenerEntity;
     void Start()
     {
         // Registers a listener entity; OnTimer fires whenever the unique Timer component is
         // replaced.
-        Contexts.sharedInstance.core.CreateEntity().AddTimerListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddTimerListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     public void OnTimer(CoreEntity entity, float value)

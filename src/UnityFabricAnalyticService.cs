@@ -57,11 +57,10 @@ public class UnityFabricAnalyticService: MonoBehaviour, IAnalyticService
             customAttributes = new Dictionary<string, object>();
         }
         
-        // Dictionary.Add throws on a duplicate key, so two AnalycticData with the same key in one
-        // call abort the event before it is logged.
+        // A key given twice in one call keeps its last value.
         foreach (AnalycticData value in values)
         {
-            customAttributes.Add(value.key, value.value);
+            customAttributes[value.key] = value.value;
         }
 
         Answers.LogCustom(eventName, customAttributes);

@@ -50,7 +50,7 @@ public class UnityViewService : MonoBehaviour, IUnityViewService
 
 
     /// <summary>
-    /// Scaling to zero hides the button without deactivating it; both branches turn the hand on.
+    /// Scaling to zero hides the button without deactivating it; the hand shows with the button.
     /// </summary>
     public void SetTurnButtonsIntractable(bool isOn)
     {
@@ -64,7 +64,7 @@ public class UnityViewService : MonoBehaviour, IUnityViewService
         else
         {
             ChangeTurnButton.transform.DOScale(Vector3.zero, 0.1f);
-            changeTurnAnimatingHand.SetActive(true);
+            changeTurnAnimatingHand.SetActive(false);
         }
     }
 

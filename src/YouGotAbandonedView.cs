@@ -5,12 +5,18 @@ public class YouGotAbandonedView : MonoBehaviour,IAbandonListener,IYouGotAbandon
 {
     public GameObject NotEnoughGoldGameObject;
     // Start is called before the first frame update
+    CoreEntity listenerEntity;
     void Start()
     {
         // A single listener entity carries both listeners, so both events reach this view.
-        var value = Contexts.sharedInstance.core.CreateEntity();
-        value.AddYouGotAbandonListener(this);
-        value.AddAbandonListener(this);
+        listenerEntity = Contexts.sharedInstance.core.CreateEntity();
+        listenerEntity.AddYouGotAbandonListener(this);
+        listenerEntity.AddAbandonListener(this);
+    }
+
+    void OnDestroy()
+    {
+        listenerEntity.Destroy();
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for Tapsell's native banner ad: blank images, shows and clicks are printed.
+// Stand-in for Tapsell's native banner ad: blank images, shows and clicks are printed with the ad's number.
 using System;
 using UnityEngine;
 
@@ -6,12 +6,15 @@ namespace TapsellSDK
 {
     public class TapsellNativeBannerAd
     {
+        static int count;
+        readonly int id = ++count;
+
         public Texture2D getPortraitBannerImage() { return new Texture2D(1, 1); }
 
         public Texture2D getLandscapeBannerImage() { return new Texture2D(1, 1); }
 
-        public void onShown() { Console.WriteLine("Tapsell: native banner shown"); }
+        public void onShown() { Console.WriteLine("Tapsell: native banner " + id + " shown"); }
 
-        public void onClicked() { Console.WriteLine("Tapsell: native banner clicked"); }
+        public void onClicked() { Console.WriteLine("Tapsell: native banner " + id + " clicked"); }
     }
 }

@@ -58,15 +58,21 @@ namespace UnityEngine
 
         static bool Live(MonoBehaviour b) => !b.destroyed && b.enabled && b.gameObject.activeInHierarchy;
 
+        // OnDestroy goes to each script that was awake, as Unity sends it.
         static void Kill(Object o)
         {
             if (o is GameObject g)
             {
                 foreach (var ch in g.transform.children.ToArray()) Kill(ch.gameObject);
+                foreach (var c in g.components.ToArray()) if (c is MonoBehaviour m && m.awoken && !m.destroyed) Send(m, "OnDestroy");
                 foreach (var c in g.components) c.destroyed = true;
                 g.transform.parentRaw?.children.Remove(g.transform);
             }
-            else if (o is Component c && !(c is Transform)) c.gameObject.components.Remove(c);
+            else if (o is Component c && !(c is Transform))
+            {
+                if (c is MonoBehaviour m && m.awoken && !m.destroyed) Send(m, "OnDestroy");
+                c.gameObject.components.Remove(c);
+            }
             else if (o is Transform) return;
             o.destroyed = true;
         }
