@@ -59,6 +59,23 @@ public class CaptureTests
         scene.Run("wait 1");
         Assert.Equal(1, G.turn.turnID);
         Assert.DoesNotContain(table.Append(Play.Card("10 Hearts")), c => c.hasWonByPlayer);
+        // The change-turn button is hidden again, and its hand with it.
+        Assert.False(scene.Screen().ContainsKey("panel GameManager.changeTurnAnimatingHand"));
+        Assert.Empty(PlayerLoop.Exceptions);
+    }
+
+    // A second own card chosen while one is selected takes the selection; the first card stays in the game.
+    [Fact]
+    public void ChoosingAnotherCardWhileOneIsSelectedKeepsTheFirst()
+    {
+        var scene = Play.Start();
+        Play.Deal("10 Hearts", "5 Spades", "6 Spades", "7 Spades", "8 Spades");
+        var other = Play.Hand[1];
+        scene.Run("card 10 Hearts");
+        scene.Run("InputService.OnCardClickedActionInvoke " + Play.Name(other));
+        Assert.False(Play.Card("10 Hearts").isSelectedCard);
+        Assert.True(other.isSelectedCard);
+        scene.Run("wait 0.2");
         Assert.Empty(PlayerLoop.Exceptions);
     }
 

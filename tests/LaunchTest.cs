@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -34,6 +35,23 @@ public class LaunchTest
         Assert.Equal("Kian", core.playerName.value);
         Assert.Equal(2, core.currentAvatar.id);
         Assert.Equal("Kian", scene.Screen()["text NameView.PlayerNameTextMeshProUgui"]);
+        File.Delete(prefs);
+    }
+
+    // A view destroyed while the contexts live on (as a scene unload does) leaves no listener in the core context.
+    [Fact]
+    public void ADestroyedViewLeavesNoListenerBehind()
+    {
+        var prefs = Path.Combine(Path.GetTempPath(), "launchtest-" + Path.GetRandomFileName());
+        var scene = Start(prefs);
+        int Listeners() => Contexts.sharedInstance.core.GetEntities().Count(e => e.hasAbandonListener || e.hasBuyAvatarRequestListener || e.hasCurrentAvatarListener
+            || e.hasPlayerNameListener || e.hasMyInstagramListener || e.hasOpponentWinsListener || e.hasMyPlayWithFriendNumberListener);
+        var before = Listeners();
+        foreach (var view in new[] { "AbandonView", "BuyAvatarRequestView", "CurrentAvatarView", "PlayerNameView", "MyInstagramView", "OpponentWinsView", "MyPlayWithFriendNumberView" })
+            Object.Destroy(GameScene.Find(view).gameObject);
+        scene.Run("wait 0.1");
+        Assert.Equal(before - 7, Listeners());
+        Assert.Empty(PlayerLoop.Exceptions);
         File.Delete(prefs);
     }
 

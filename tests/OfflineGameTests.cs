@@ -16,13 +16,7 @@ public class OfflineGameTests
         for (int f = 0; !g.hasWiner && f < 6000; f++)
         {
             scene.Step();
-            if (!Play.MyTurn()) continue;
-            // The first card in hand; the table cards it takes, if any, are tapped after it.
-            var card = Play.Hand[0];
-            var fish = Fish(card.card.cardNumber, Play.Table);
-            scene.Run("card " + Play.Name(card));
-            scene.Run("wait 0.2");
-            foreach (var c in fish) scene.Run("card " + Play.Name(c));
+            if (Play.MyTurn()) PlayFirstCard(scene);
         }
         scene.Run("wait 1");
 
@@ -45,6 +39,40 @@ public class OfflineGameTests
         Assert.False(screen.ContainsKey("panel NameView.ParentGameObject"));
         Assert.Equal(Persian(score[1]), screen["text WinerView.player1ScoreText"]);
         Assert.Equal(Persian(score[2]), screen["text WinerView.player2ScoreText"]);
+    }
+
+    // When no rule takes and every card in its hand could make 11 with the table, the bot plays one of its own cards,
+    // though one of the person's comes first among the held cards (the second hands fill the places the first ones left).
+    [Fact]
+    public void TheBotsLastResortPlaysOneOfItsOwnCards()
+    {
+        var scene = Play.Start();
+        for (int played = 0, f = 0; f < 3000 && (played < 4 || !Play.MyTurn()); f++)
+        {
+            if (Play.MyTurn() && played++ < 4) PlayFirstCard(scene);
+            scene.Step();
+        }
+        scene.Run("wait 1");
+        Assert.Equal(2, Play.G.GetGroup(GameMatcher.Player).GetEntities()[0].player.playerID);
+        Play.Deal("5 Hearts", "2 Hearts", "4 Diamonds", "5 Spades", "1 Diamonds", "2 Spades", "3 Hearts");
+        var bot = new[] { "5 Diamonds", "4 Hearts", "2 Diamonds", "4 Spades" };
+        var botHand = Play.Cards.Where(c => c.hasPlayer && c.player.playerID == 1 && !c.isMid && !c.hasWonByPlayer).ToArray();
+        for (int i = 0; i < 4; i++) Play.Give(botHand[i], bot[i]);
+        foreach (var c in new[] { "5 Hearts", "1 Diamonds", "2 Spades", "3 Hearts" }) scene.Run("card " + c);
+        scene.Run("wait 3");
+        Assert.Equal(3, Play.Hand.Length);
+        Assert.Single(bot, n => Play.Card(n).isMid);
+        Assert.Empty(PlayerLoop.Exceptions);
+    }
+
+    // Plays the first card in hand; the table cards it takes, if any, are tapped after it.
+    static void PlayFirstCard(GameScene scene)
+    {
+        var card = Play.Hand[0];
+        var fish = Fish(card.card.cardNumber, Play.Table);
+        scene.Run("card " + Play.Name(card));
+        scene.Run("wait 0.2");
+        foreach (var c in fish) scene.Run("card " + Play.Name(c));
     }
 
     // Table cards that make 11 with a card below the jack, or the card of the same number for a queen or king.
@@ -104,7 +132,7 @@ static class Play
 
     // Trades card values (and their views') with the entity that holds the named card; in place, as
     // ReplaceCard would make the starting-hands system deal again.
-    static void Give(GameEntity a, string name)
+    public static void Give(GameEntity a, string name)
     {
         var b = Card(name);
         var (va, vb) = ((CardView)a.cardListener.value[0], (CardView)b.cardListener.value[0]);

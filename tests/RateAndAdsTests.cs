@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -35,8 +37,22 @@ public class RateAndAdsTests
     public void TheStartingBannerShowsFromTheThirdStart()
     {
         var prefs = NewPrefs();
-        for (int i = 1; i <= 4; i++)
+        for (int i = 1; i <= 3; i++)
             Assert.Equal(i >= 3, Start(prefs, 3).Screen().ContainsKey("panel MyHamNavaTapsell.canvas"));
+        // The next banner arrives while this one shows; a click still goes to the banner shown.
+        var log = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(log);
+        try
+        {
+            var scene = Start(prefs, 3);
+            Assert.True(scene.Screen().ContainsKey("panel MyHamNavaTapsell.canvas"));
+            scene.Run("wait 0.5");
+            scene.Run("MyHamNavaTapsell.Clicked");
+        }
+        finally { Console.SetOut(console); }
+        var shown = Regex.Match(log.ToString(), "native banner (\\d+) shown").Groups[1].Value;
+        Assert.Contains("Tapsell: native banner " + shown + " clicked", log.ToString());
         File.Delete(prefs);
     }
 

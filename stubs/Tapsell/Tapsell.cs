@@ -1,6 +1,7 @@
-// Stand-in for the Tapsell ads SDK: a request is answered as the setting Answer says ("fill", the default, "nofill" or "error");
-// a shown video reports completed and rewarded.
+// Stand-in for the Tapsell ads SDK: a request is answered as the setting Answer says ("fill", the default, "nofill" or "error"),
+// a native banner's on the next frame, as over the network; a shown video reports completed and rewarded.
 using System;
+using System.Collections;
 using UnityEngine;
 
 namespace TapsellSDK
@@ -37,9 +38,19 @@ namespace TapsellSDK
             Action<string> onNoAdAvailable, Action<TapsellError> onError, Action<string> onNoNetwork)
         {
             Console.WriteLine("Tapsell: request native banner for zone " + zoneId + ": " + Answer);
-            if (Answer == "nofill") onNoAdAvailable(zoneId);
-            else if (Answer == "error") onError(new TapsellError { error = "error", zoneId = zoneId });
-            else onAdAvailable(new TapsellNativeBannerAd());
+            var answer = Answer;
+            owner.StartCoroutine(NextFrame(() =>
+            {
+                if (answer == "nofill") onNoAdAvailable(zoneId);
+                else if (answer == "error") onError(new TapsellError { error = "error", zoneId = zoneId });
+                else onAdAvailable(new TapsellNativeBannerAd());
+            }));
+        }
+
+        static IEnumerator NextFrame(Action answer)
+        {
+            yield return null;
+            answer();
         }
     }
 }
